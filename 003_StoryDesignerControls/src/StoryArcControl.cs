@@ -48,7 +48,11 @@ namespace StoryDesigner.Controls
 
         private void _btnNewTask_Click(object sender, RoutedEventArgs e)
         {
-           
+            // The new task starts on the arc's Canvas, at the arc's left and just below its bottom edge.
+            var task = new StoryTaskControl();
+            Canvas.SetLeft(task, Canvas.GetLeft(this));
+            Canvas.SetTop(task, Canvas.GetTop(this) + this.ActualHeight);
+            ((Canvas)this.Parent).Children.Add(task);
         }
     }
 }

@@ -78,6 +78,7 @@ namespace StoryDesigner.Controls
                         clickPoint = e.GetPosition(null);
                         originalHeight = this.ActualHeight;
                         originalWidth = this.ActualWidth;
+                        _normalPosition = new Point(Canvas.GetLeft(this), Canvas.GetTop(this));
                         _dragLeftMiddle.CaptureMouse();
                     };
                     _dragLeftMiddle.MouseLeftButtonUp += (s, e) =>
@@ -105,8 +106,7 @@ namespace StoryDesigner.Controls
                             // the width grew and the right edge stays put; for 200 to 230 that is
                             // -30.
                             double wChange = (originalWidth - yChange);
-                            // Works from _normalPosition, so that position must have been stored
-                            // by a drag or left resize before this runs.
+                            // Works from _normalPosition, which the press on this strip stored.
                             Canvas.SetLeft(this, _normalPosition.X + wChange);
                         }
                     };
@@ -160,6 +160,7 @@ namespace StoryDesigner.Controls
                         clickPoint = e.GetPosition(null);
                         originalHeight = this.ActualHeight;
                         originalWidth = this.ActualWidth;
+                        _normalPosition = new Point(Canvas.GetLeft(this), Canvas.GetTop(this));
                         _dragLeftBottom.CaptureMouse();
                     };
                     _dragLeftBottom.MouseLeftButtonUp += (s, e) =>
