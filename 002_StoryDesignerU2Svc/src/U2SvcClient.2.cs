@@ -1,6 +1,4 @@
 namespace StoryDesigner.U2Svc {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class U2SvcClient : System.ServiceModel.DuplexClientBase<U2Svc>, U2Svc {
         
         /// <summary>
@@ -178,5 +176,49 @@ namespace StoryDesigner.U2Svc {
             add { ah += value; }
             remove { ah -= value; }
         }
+
+        private System.EventHandler<GetGatewayDetailsCompletedEventArgs> m;
+
+        private System.EventHandler<GetGatewayBlueprintDetailsCompletedEventArgs> n;
+
+        private System.EventHandler<GetCurrentHardwareCompletedEventArgs> o;
+
+        private System.EventHandler<GetStoredHardwareCompletedEventArgs> p;
+
+        private System.EventHandler<ScheduleGatewayReconfigurationCompletedEventArgs> q;
+
+        private System.EventHandler<Usenet_GetThreadsCompletedEventArgs> r;
+
+        private System.EventHandler<Usenet_GetThreadMessagesCompletedEventArgs> s;
+
+        private System.EventHandler<Usenet_PostMessageCompletedEventArgs> t;
+
+        private System.EventHandler<StoryDesign_GetMyArcsCompletedEventArgs> u;
+
+        private System.EventHandler<StoryDesign_SaveArcCompletedEventArgs> v;
+
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> w;
+
+        private System.EventHandler<VerifySessionCompletedEventArgs> x;
+
+        private System.EventHandler<LoginCompletedEventArgs> y;
+
+        private System.EventHandler<LogoutCompletedEventArgs> z;
+
+        private System.EventHandler<GetMyKnownComputerSystemsCompletedEventArgs> aa;
+
+        private System.EventHandler<GetFilesInDirectoryCompletedEventArgs> ab;
+
+        private System.EventHandler<GetSystemRootCompletedEventArgs> ac;
+
+        private System.EventHandler<GetMyTotalMemoryCompletedEventArgs> ad;
+
+        private System.EventHandler<GetMyTotalCpuSpeedCompletedEventArgs> ae;
+
+        private System.EventHandler<GetMyTotalBandwidthCompletedEventArgs> af;
+
+        private System.EventHandler<GetProgramSpeedCompletedEventArgs> ag;
+
+        private System.EventHandler<CreateAndAssignGatewayCompletedEventArgs> ah;
     }
 }

@@ -620,5 +620,49 @@ namespace StoryDesigner.U2Svc {
                 while ((current != expected));
             }
         }
+
+        private System.EventHandler<ExecuteProgramCompletedEventArgs> ai;
+
+        private System.EventHandler<GetMyProgramsCompletedEventArgs> aj;
+
+        private System.EventHandler<Connect_ConnectToSystemCompletedEventArgs> ak;
+
+        private System.EventHandler<Connect_GetConnectedHostFeaturesCompletedEventArgs> al;
+
+        private System.EventHandler<Connect_TryAccessCompletedEventArgs> am;
+
+        private System.EventHandler<Connect_LoginToSystemAllowedCompletedEventArgs> an;
+
+        private System.EventHandler<Connect_LoginToSystemCompletedEventArgs> ao;
+
+        private System.EventHandler<Connect_DisconnectFromSystemCompletedEventArgs> ap;
+
+        private System.EventHandler<Connect_GetConnectionsCompletedEventArgs> aq;
+
+        private System.EventHandler<Connect_SaveConnectionCompletedEventArgs> ar;
+
+        private System.EventHandler<GetSystemLogsCompletedEventArgs> at;
+
+        private System.EventHandler<CreateSystemAccountCompletedEventArgs> au;
+
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> av;
+
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> aw;
+
+        private System.EventHandler<CreateEmailAccountCompletedEventArgs> ax;
+
+        private System.EventHandler<SendEmailCompletedEventArgs> ay;
+
+        private System.EventHandler<GetEmailAccountsForSystemCompletedEventArgs> az;
+
+        private System.EventHandler<GetEmailsForFolderCompletedEventArgs> ba;
+
+        private System.EventHandler<MoveEmailCompletedEventArgs> bb;
+
+        private System.EventHandler<DeleteEmailCompletedEventArgs> bc;
+
+        private System.EventHandler<MarkEmailAsSpamCompletedEventArgs> bd;
+
+        private System.EventHandler<GetEmailBodyCompletedEventArgs> be;
     }
 }

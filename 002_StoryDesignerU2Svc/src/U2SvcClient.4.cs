@@ -1,33 +1,12 @@
 namespace StoryDesigner.U2Svc {
     using System;
     using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Ink;
-    using System.Windows.Media.Animation;
     using System.ComponentModel;
     using System.ServiceModel;
     
     
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class U2SvcClient : System.ServiceModel.DuplexClientBase<StoryDesigner.U2Svc.U2Svc>, StoryDesigner.U2Svc.U2Svc {
-        public event System.EventHandler<GetHostnameAddressCompletedEventArgs> GetHostnameAddressCompleted;
-        public event System.EventHandler<CreateBankAccountCompletedEventArgs> CreateBankAccountCompleted;
-        public event System.EventHandler<GetBankAccountCompletedEventArgs> GetBankAccountCompleted;
-        public event System.EventHandler<GetBankAccountMutationsCompletedEventArgs> GetBankAccountMutationsCompleted;
-        public event System.EventHandler<CreateTransactionCompletedEventArgs> CreateTransactionCompleted;
-        public event System.EventHandler<GetAvailableFundsCompletedEventArgs> GetAvailableFundsCompleted;
-        public event System.EventHandler<GetAvailableSoftwareCompletedEventArgs> GetAvailableSoftwareCompleted;
-        public event System.EventHandler<GetAvailableHardwareCompletedEventArgs> GetAvailableHardwareCompleted;
-        public event System.EventHandler<HeartbeatReceivedEventArgs> HeartbeatReceived;
-        public event System.EventHandler<ServerErrorReceivedEventArgs> ServerErrorReceived;
-        public event System.EventHandler<TraceReceivedEventArgs> TraceReceived;
-        public event System.EventHandler<TraceEndedReceivedEventArgs> TraceEndedReceived;
-        public event System.EventHandler<EmailReceivedEventArgs> EmailReceived;
-        public event System.EventHandler<BankTransactionReceivedEventArgs> BankTransactionReceived;
-        public event System.EventHandler<GlobalChatMessageReceivedEventArgs> GlobalChatMessageReceived;
-        public event System.EventHandler<LocalChatMessageReceivedEventArgs> LocalChatMessageReceived;
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ServerDisconnectReceived;
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> RebootForHardwareChangeReceived;
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted;

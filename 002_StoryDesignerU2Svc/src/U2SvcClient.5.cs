@@ -67,12 +67,12 @@ namespace StoryDesigner.U2Svc {
             // With no subscriber the completed result is discarded, including any error carried in
             // e.Error. A caller that needs to see failures must attach a handler before starting
             // the call.
-            if ((this.GetGatewayDetailsCompleted != null)) {
+            if ((this.m != null)) {
                 // state is the InvokeAsyncCompletedEventArgs that InvokeAsync posts through the
                 // SendOrPostCallback, so this runs on the synchronization context captured when
                 // GetGatewayDetailsAsync was called.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GetGatewayDetailsCompleted(this, new GetGatewayDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.m(this, new GetGatewayDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -122,9 +122,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetGatewayBlueprintDetailsCompleted(object state) {
-            if ((this.GetGatewayBlueprintDetailsCompleted != null)) {
+            if ((this.n != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GetGatewayBlueprintDetailsCompleted(this, new GetGatewayBlueprintDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.n(this, new GetGatewayBlueprintDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -174,9 +174,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetCurrentHardwareCompleted(object state) {
-            if ((this.GetCurrentHardwareCompleted != null)) {
+            if ((this.o != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GetCurrentHardwareCompleted(this, new GetCurrentHardwareCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.o(this, new GetCurrentHardwareCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -223,9 +223,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetStoredHardwareCompleted(object state) {
-            if ((this.GetStoredHardwareCompleted != null)) {
+            if ((this.p != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GetStoredHardwareCompleted(this, new GetStoredHardwareCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.p(this, new GetStoredHardwareCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -276,9 +276,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnScheduleGatewayReconfigurationCompleted(object state) {
-            if ((this.ScheduleGatewayReconfigurationCompleted != null)) {
+            if ((this.q != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ScheduleGatewayReconfigurationCompleted(this, new ScheduleGatewayReconfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.q(this, new ScheduleGatewayReconfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -336,9 +336,9 @@ namespace StoryDesigner.U2Svc {
         
         private void OnUsenet_GetThreadsCompleted(object state) {
             // If nothing is subscribed, the thread list and any error are dropped.
-            if ((this.Usenet_GetThreadsCompleted != null)) {
+            if ((this.r != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Usenet_GetThreadsCompleted(this, new Usenet_GetThreadsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.r(this, new Usenet_GetThreadsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -396,9 +396,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnUsenet_GetThreadMessagesCompleted(object state) {
-            if ((this.Usenet_GetThreadMessagesCompleted != null)) {
+            if ((this.s != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Usenet_GetThreadMessagesCompleted(this, new Usenet_GetThreadMessagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.s(this, new Usenet_GetThreadMessagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -453,9 +453,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnUsenet_PostMessageCompleted(object state) {
-            if ((this.Usenet_PostMessageCompleted != null)) {
+            if ((this.t != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Usenet_PostMessageCompleted(this, new Usenet_PostMessageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.t(this, new Usenet_PostMessageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -506,9 +506,9 @@ namespace StoryDesigner.U2Svc {
         
         private void OnStoryDesign_GetMyArcsCompleted(object state) {
             // If nothing is subscribed, the arc list and any error are dropped.
-            if ((this.StoryDesign_GetMyArcsCompleted != null)) {
+            if ((this.u != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.StoryDesign_GetMyArcsCompleted(this, new StoryDesign_GetMyArcsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.u(this, new StoryDesign_GetMyArcsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -2,14 +2,12 @@ namespace StoryDesigner.U2Svc {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class U2SvcClient : System.ServiceModel.DuplexClientBase<U2Svc>, U2Svc {
         #region Asynchronous operations
         private void OnStoryDesign_SaveArcCompleted(object state) {
-            if ((this.StoryDesign_SaveArcCompleted != null)) {
+            if ((this.v != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.StoryDesign_SaveArcCompleted(this, new StoryDesign_SaveArcCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.v(this, new StoryDesign_SaveArcCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -53,9 +51,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnServiceConnectCompleted(object state) {
-            if ((this.ServiceConnectCompleted != null)) {
+            if ((this.w != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.ServiceConnectCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.w(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -99,9 +97,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnVerifySessionCompleted(object state) {
-            if ((this.VerifySessionCompleted != null)) {
+            if ((this.x != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.VerifySessionCompleted(this, new VerifySessionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.x(this, new VerifySessionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -147,9 +145,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnLoginCompleted(object state) {
-            if ((this.LoginCompleted != null)) {
+            if ((this.y != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.LoginCompleted(this, new LoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.y(this, new LoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -197,9 +195,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnLogoutCompleted(object state) {
-            if ((this.LogoutCompleted != null)) {
+            if ((this.z != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.LogoutCompleted(this, new LogoutCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.z(this, new LogoutCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -246,9 +244,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetMyKnownComputerSystemsCompleted(object state) {
-            if ((this.GetMyKnownComputerSystemsCompleted != null)) {
+            if ((this.aa != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetMyKnownComputerSystemsCompleted(this, new GetMyKnownComputerSystemsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.aa(this, new GetMyKnownComputerSystemsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -294,9 +292,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetFilesInDirectoryCompleted(object state) {
-            if ((this.GetFilesInDirectoryCompleted != null)) {
+            if ((this.ab != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetFilesInDirectoryCompleted(this, new GetFilesInDirectoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ab(this, new GetFilesInDirectoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -343,9 +341,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetSystemRootCompleted(object state) {
-            if ((this.GetSystemRootCompleted != null)) {
+            if ((this.ac != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetSystemRootCompleted(this, new GetSystemRootCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ac(this, new GetSystemRootCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -391,9 +389,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetMyTotalMemoryCompleted(object state) {
-            if ((this.GetMyTotalMemoryCompleted != null)) {
+            if ((this.ad != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetMyTotalMemoryCompleted(this, new GetMyTotalMemoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ad(this, new GetMyTotalMemoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -438,9 +436,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetMyTotalCpuSpeedCompleted(object state) {
-            if ((this.GetMyTotalCpuSpeedCompleted != null)) {
+            if ((this.ae != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetMyTotalCpuSpeedCompleted(this, new GetMyTotalCpuSpeedCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ae(this, new GetMyTotalCpuSpeedCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -485,9 +483,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetMyTotalBandwidthCompleted(object state) {
-            if ((this.GetMyTotalBandwidthCompleted != null)) {
+            if ((this.af != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetMyTotalBandwidthCompleted(this, new GetMyTotalBandwidthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.af(this, new GetMyTotalBandwidthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -530,6 +528,477 @@ namespace StoryDesigner.U2Svc {
             double retVal = ((StoryDesigner.U2Svc.U2Svc)(this)).EndGetProgramSpeed(result);
             return new object[] {
                     retVal};
+        }
+        
+        private void OnGetProgramSpeedCompleted(object state) {
+            if ((this.ag != null)) {
+                System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
+                this.ag(this, new GetProgramSpeedCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetProgramSpeedAsync(System.Guid sessionId, ulong programId) {
+            this.GetProgramSpeedAsync(sessionId, programId, null);
+        }
+        
+        public void GetProgramSpeedAsync(System.Guid sessionId, ulong programId, object userState) {
+            if ((this.onBeginGetProgramSpeedDelegate == null)) {
+                this.onBeginGetProgramSpeedDelegate = new System.ServiceModel.ClientBase<U2Svc>.BeginOperationDelegate(this.OnBeginGetProgramSpeed);
+            }
+            if ((this.onEndGetProgramSpeedDelegate == null)) {
+                this.onEndGetProgramSpeedDelegate = new System.ServiceModel.ClientBase<U2Svc>.EndOperationDelegate(this.OnEndGetProgramSpeed);
+            }
+            if ((this.onGetProgramSpeedCompletedDelegate == null)) {
+                this.onGetProgramSpeedCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetProgramSpeedCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetProgramSpeedDelegate, new object[] {
+                        sessionId,
+                        programId}, this.onEndGetProgramSpeedDelegate, this.onGetProgramSpeedCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult StoryDesigner.U2Svc.U2Svc.BeginCreateAndAssignGateway(System.Guid agentId, Gateway newGateway, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginCreateAndAssignGateway(agentId, newGateway, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        bool StoryDesigner.U2Svc.U2Svc.EndCreateAndAssignGateway(System.IAsyncResult result) {
+            return base.Channel.EndCreateAndAssignGateway(result);
+        }
+        
+        private System.IAsyncResult OnBeginCreateAndAssignGateway(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            this.VerifyCallbackEvents();
+            System.Guid agentId = ((System.Guid)(inValues[0]));
+            Gateway newGateway = ((Gateway)(inValues[1]));
+            return ((StoryDesigner.U2Svc.U2Svc)(this)).BeginCreateAndAssignGateway(agentId, newGateway, callback, asyncState);
+        }
+        
+        private object[] OnEndCreateAndAssignGateway(System.IAsyncResult result) {
+            bool retVal = ((StoryDesigner.U2Svc.U2Svc)(this)).EndCreateAndAssignGateway(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnCreateAndAssignGatewayCompleted(object state) {
+            if ((this.ah != null)) {
+                System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
+                this.ah(this, new CreateAndAssignGatewayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void CreateAndAssignGatewayAsync(System.Guid agentId, Gateway newGateway) {
+            this.CreateAndAssignGatewayAsync(agentId, newGateway, null);
+        }
+        
+        public void CreateAndAssignGatewayAsync(System.Guid agentId, Gateway newGateway, object userState) {
+            if ((this.onBeginCreateAndAssignGatewayDelegate == null)) {
+                this.onBeginCreateAndAssignGatewayDelegate = new System.ServiceModel.ClientBase<U2Svc>.BeginOperationDelegate(this.OnBeginCreateAndAssignGateway);
+            }
+            if ((this.onEndCreateAndAssignGatewayDelegate == null)) {
+                this.onEndCreateAndAssignGatewayDelegate = new System.ServiceModel.ClientBase<U2Svc>.EndOperationDelegate(this.OnEndCreateAndAssignGateway);
+            }
+            if ((this.onCreateAndAssignGatewayCompletedDelegate == null)) {
+                this.onCreateAndAssignGatewayCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateAndAssignGatewayCompleted);
+            }
+            base.InvokeAsync(this.onBeginCreateAndAssignGatewayDelegate, new object[] {
+                        agentId,
+                        newGateway}, this.onEndCreateAndAssignGatewayDelegate, this.onCreateAndAssignGatewayCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult StoryDesigner.U2Svc.U2Svc.BeginExecuteProgram(System.Guid sessionID, ulong programId, System.Collections.Generic.List<object> parameters, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginExecuteProgram(sessionID, programId, parameters, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        bool StoryDesigner.U2Svc.U2Svc.EndExecuteProgram(System.IAsyncResult result) {
+            return base.Channel.EndExecuteProgram(result);
+        }
+        
+        private System.IAsyncResult OnBeginExecuteProgram(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            this.VerifyCallbackEvents();
+            System.Guid sessionID = ((System.Guid)(inValues[0]));
+            ulong programId = ((ulong)(inValues[1]));
+            System.Collections.Generic.List<object> parameters = ((System.Collections.Generic.List<object>)(inValues[2]));
+            return ((StoryDesigner.U2Svc.U2Svc)(this)).BeginExecuteProgram(sessionID, programId, parameters, callback, asyncState);
+        }
+        
+        private object[] OnEndExecuteProgram(System.IAsyncResult result) {
+            bool retVal = ((StoryDesigner.U2Svc.U2Svc)(this)).EndExecuteProgram(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnExecuteProgramCompleted(object state) {
+            if ((this.ai != null)) {
+                System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
+                this.ai(this, new ExecuteProgramCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void ExecuteProgramAsync(System.Guid sessionID, ulong programId, System.Collections.Generic.List<object> parameters) {
+            this.ExecuteProgramAsync(sessionID, programId, parameters, null);
+        }
+        
+        public void ExecuteProgramAsync(System.Guid sessionID, ulong programId, System.Collections.Generic.List<object> parameters, object userState) {
+            if ((this.onBeginExecuteProgramDelegate == null)) {
+                this.onBeginExecuteProgramDelegate = new System.ServiceModel.ClientBase<U2Svc>.BeginOperationDelegate(this.OnBeginExecuteProgram);
+            }
+            if ((this.onEndExecuteProgramDelegate == null)) {
+                this.onEndExecuteProgramDelegate = new System.ServiceModel.ClientBase<U2Svc>.EndOperationDelegate(this.OnEndExecuteProgram);
+            }
+            if ((this.onExecuteProgramCompletedDelegate == null)) {
+                this.onExecuteProgramCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnExecuteProgramCompleted);
+            }
+            base.InvokeAsync(this.onBeginExecuteProgramDelegate, new object[] {
+                        sessionID,
+                        programId,
+                        parameters}, this.onEndExecuteProgramDelegate, this.onExecuteProgramCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult StoryDesigner.U2Svc.U2Svc.BeginGetMyPrograms(System.Guid sessionId, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetMyPrograms(sessionId, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Collections.Generic.List<Program> StoryDesigner.U2Svc.U2Svc.EndGetMyPrograms(System.IAsyncResult result) {
+            return base.Channel.EndGetMyPrograms(result);
+        }
+        
+        private System.IAsyncResult OnBeginGetMyPrograms(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            this.VerifyCallbackEvents();
+            System.Guid sessionId = ((System.Guid)(inValues[0]));
+            return ((StoryDesigner.U2Svc.U2Svc)(this)).BeginGetMyPrograms(sessionId, callback, asyncState);
+        }
+        
+        private object[] OnEndGetMyPrograms(System.IAsyncResult result) {
+            System.Collections.Generic.List<Program> retVal = ((StoryDesigner.U2Svc.U2Svc)(this)).EndGetMyPrograms(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnGetMyProgramsCompleted(object state) {
+            if ((this.aj != null)) {
+                System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
+                this.aj(this, new GetMyProgramsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetMyProgramsAsync(System.Guid sessionId) {
+            this.GetMyProgramsAsync(sessionId, null);
+        }
+        
+        public void GetMyProgramsAsync(System.Guid sessionId, object userState) {
+            if ((this.onBeginGetMyProgramsDelegate == null)) {
+                this.onBeginGetMyProgramsDelegate = new System.ServiceModel.ClientBase<U2Svc>.BeginOperationDelegate(this.OnBeginGetMyPrograms);
+            }
+            if ((this.onEndGetMyProgramsDelegate == null)) {
+                this.onEndGetMyProgramsDelegate = new System.ServiceModel.ClientBase<U2Svc>.EndOperationDelegate(this.OnEndGetMyPrograms);
+            }
+            if ((this.onGetMyProgramsCompletedDelegate == null)) {
+                this.onGetMyProgramsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetMyProgramsCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetMyProgramsDelegate, new object[] {
+                        sessionId}, this.onEndGetMyProgramsDelegate, this.onGetMyProgramsCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult StoryDesigner.U2Svc.U2Svc.BeginConnect_ConnectToSystem(System.Guid sessionId, System.Collections.Generic.List<ulong> connectionPathIds, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginConnect_ConnectToSystem(sessionId, connectionPathIds, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Nullable<System.Guid> StoryDesigner.U2Svc.U2Svc.EndConnect_ConnectToSystem(System.IAsyncResult result) {
+            return base.Channel.EndConnect_ConnectToSystem(result);
+        }
+        
+        private System.IAsyncResult OnBeginConnect_ConnectToSystem(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            this.VerifyCallbackEvents();
+            System.Guid sessionId = ((System.Guid)(inValues[0]));
+            System.Collections.Generic.List<ulong> connectionPathIds = ((System.Collections.Generic.List<ulong>)(inValues[1]));
+            return ((StoryDesigner.U2Svc.U2Svc)(this)).BeginConnect_ConnectToSystem(sessionId, connectionPathIds, callback, asyncState);
+        }
+        
+        private object[] OnEndConnect_ConnectToSystem(System.IAsyncResult result) {
+            System.Nullable<System.Guid> retVal = ((StoryDesigner.U2Svc.U2Svc)(this)).EndConnect_ConnectToSystem(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnConnect_ConnectToSystemCompleted(object state) {
+            if ((this.ak != null)) {
+                System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
+                this.ak(this, new Connect_ConnectToSystemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void Connect_ConnectToSystemAsync(System.Guid sessionId, System.Collections.Generic.List<ulong> connectionPathIds) {
+            this.Connect_ConnectToSystemAsync(sessionId, connectionPathIds, null);
+        }
+        
+        public void Connect_ConnectToSystemAsync(System.Guid sessionId, System.Collections.Generic.List<ulong> connectionPathIds, object userState) {
+            if ((this.onBeginConnect_ConnectToSystemDelegate == null)) {
+                this.onBeginConnect_ConnectToSystemDelegate = new System.ServiceModel.ClientBase<U2Svc>.BeginOperationDelegate(this.OnBeginConnect_ConnectToSystem);
+            }
+            if ((this.onEndConnect_ConnectToSystemDelegate == null)) {
+                this.onEndConnect_ConnectToSystemDelegate = new System.ServiceModel.ClientBase<U2Svc>.EndOperationDelegate(this.OnEndConnect_ConnectToSystem);
+            }
+            if ((this.onConnect_ConnectToSystemCompletedDelegate == null)) {
+                this.onConnect_ConnectToSystemCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnConnect_ConnectToSystemCompleted);
+            }
+            base.InvokeAsync(this.onBeginConnect_ConnectToSystemDelegate, new object[] {
+                        sessionId,
+                        connectionPathIds}, this.onEndConnect_ConnectToSystemDelegate, this.onConnect_ConnectToSystemCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult StoryDesigner.U2Svc.U2Svc.BeginConnect_GetConnectedHostFeatures(System.Guid sessionId, System.Guid connectionId, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginConnect_GetConnectedHostFeatures(sessionId, connectionId, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Collections.Generic.List<ComputerSystemFeature> StoryDesigner.U2Svc.U2Svc.EndConnect_GetConnectedHostFeatures(System.IAsyncResult result) {
+            return base.Channel.EndConnect_GetConnectedHostFeatures(result);
+        }
+        
+        private System.IAsyncResult OnBeginConnect_GetConnectedHostFeatures(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            this.VerifyCallbackEvents();
+            System.Guid sessionId = ((System.Guid)(inValues[0]));
+            System.Guid connectionId = ((System.Guid)(inValues[1]));
+            return ((StoryDesigner.U2Svc.U2Svc)(this)).BeginConnect_GetConnectedHostFeatures(sessionId, connectionId, callback, asyncState);
+        }
+        
+        private object[] OnEndConnect_GetConnectedHostFeatures(System.IAsyncResult result) {
+            System.Collections.Generic.List<ComputerSystemFeature> retVal = ((StoryDesigner.U2Svc.U2Svc)(this)).EndConnect_GetConnectedHostFeatures(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnConnect_GetConnectedHostFeaturesCompleted(object state) {
+            if ((this.al != null)) {
+                System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
+                this.al(this, new Connect_GetConnectedHostFeaturesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void Connect_GetConnectedHostFeaturesAsync(System.Guid sessionId, System.Guid connectionId) {
+            this.Connect_GetConnectedHostFeaturesAsync(sessionId, connectionId, null);
+        }
+        
+        public void Connect_GetConnectedHostFeaturesAsync(System.Guid sessionId, System.Guid connectionId, object userState) {
+            if ((this.onBeginConnect_GetConnectedHostFeaturesDelegate == null)) {
+                this.onBeginConnect_GetConnectedHostFeaturesDelegate = new System.ServiceModel.ClientBase<U2Svc>.BeginOperationDelegate(this.OnBeginConnect_GetConnectedHostFeatures);
+            }
+            if ((this.onEndConnect_GetConnectedHostFeaturesDelegate == null)) {
+                this.onEndConnect_GetConnectedHostFeaturesDelegate = new System.ServiceModel.ClientBase<U2Svc>.EndOperationDelegate(this.OnEndConnect_GetConnectedHostFeatures);
+            }
+            if ((this.onConnect_GetConnectedHostFeaturesCompletedDelegate == null)) {
+                this.onConnect_GetConnectedHostFeaturesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnConnect_GetConnectedHostFeaturesCompleted);
+            }
+            base.InvokeAsync(this.onBeginConnect_GetConnectedHostFeaturesDelegate, new object[] {
+                        sessionId,
+                        connectionId}, this.onEndConnect_GetConnectedHostFeaturesDelegate, this.onConnect_GetConnectedHostFeaturesCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult StoryDesigner.U2Svc.U2Svc.BeginConnect_TryAccess(System.Guid sessionId, System.Guid connectionId, ulong securitySystemId, System.Collections.Generic.List<object> methodParameters, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginConnect_TryAccess(sessionId, connectionId, securitySystemId, methodParameters, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        bool StoryDesigner.U2Svc.U2Svc.EndConnect_TryAccess(System.IAsyncResult result) {
+            return base.Channel.EndConnect_TryAccess(result);
+        }
+        
+        private System.IAsyncResult OnBeginConnect_TryAccess(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            this.VerifyCallbackEvents();
+            System.Guid sessionId = ((System.Guid)(inValues[0]));
+            System.Guid connectionId = ((System.Guid)(inValues[1]));
+            ulong securitySystemId = ((ulong)(inValues[2]));
+            System.Collections.Generic.List<object> methodParameters = ((System.Collections.Generic.List<object>)(inValues[3]));
+            return ((StoryDesigner.U2Svc.U2Svc)(this)).BeginConnect_TryAccess(sessionId, connectionId, securitySystemId, methodParameters, callback, asyncState);
+        }
+        
+        private object[] OnEndConnect_TryAccess(System.IAsyncResult result) {
+            bool retVal = ((StoryDesigner.U2Svc.U2Svc)(this)).EndConnect_TryAccess(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnConnect_TryAccessCompleted(object state) {
+            if ((this.am != null)) {
+                System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
+                this.am(this, new Connect_TryAccessCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void Connect_TryAccessAsync(System.Guid sessionId, System.Guid connectionId, ulong securitySystemId, System.Collections.Generic.List<object> methodParameters) {
+            this.Connect_TryAccessAsync(sessionId, connectionId, securitySystemId, methodParameters, null);
+        }
+        
+        public void Connect_TryAccessAsync(System.Guid sessionId, System.Guid connectionId, ulong securitySystemId, System.Collections.Generic.List<object> methodParameters, object userState) {
+            if ((this.onBeginConnect_TryAccessDelegate == null)) {
+                this.onBeginConnect_TryAccessDelegate = new System.ServiceModel.ClientBase<U2Svc>.BeginOperationDelegate(this.OnBeginConnect_TryAccess);
+            }
+            if ((this.onEndConnect_TryAccessDelegate == null)) {
+                this.onEndConnect_TryAccessDelegate = new System.ServiceModel.ClientBase<U2Svc>.EndOperationDelegate(this.OnEndConnect_TryAccess);
+            }
+            if ((this.onConnect_TryAccessCompletedDelegate == null)) {
+                this.onConnect_TryAccessCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnConnect_TryAccessCompleted);
+            }
+            base.InvokeAsync(this.onBeginConnect_TryAccessDelegate, new object[] {
+                        sessionId,
+                        connectionId,
+                        securitySystemId,
+                        methodParameters}, this.onEndConnect_TryAccessDelegate, this.onConnect_TryAccessCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult StoryDesigner.U2Svc.U2Svc.BeginConnect_LoginToSystemAllowed(System.Guid sessionId, System.Guid connectionId, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginConnect_LoginToSystemAllowed(sessionId, connectionId, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        bool StoryDesigner.U2Svc.U2Svc.EndConnect_LoginToSystemAllowed(System.IAsyncResult result) {
+            return base.Channel.EndConnect_LoginToSystemAllowed(result);
+        }
+        
+        private System.IAsyncResult OnBeginConnect_LoginToSystemAllowed(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            this.VerifyCallbackEvents();
+            System.Guid sessionId = ((System.Guid)(inValues[0]));
+            System.Guid connectionId = ((System.Guid)(inValues[1]));
+            return ((StoryDesigner.U2Svc.U2Svc)(this)).BeginConnect_LoginToSystemAllowed(sessionId, connectionId, callback, asyncState);
+        }
+        
+        private object[] OnEndConnect_LoginToSystemAllowed(System.IAsyncResult result) {
+            bool retVal = ((StoryDesigner.U2Svc.U2Svc)(this)).EndConnect_LoginToSystemAllowed(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnConnect_LoginToSystemAllowedCompleted(object state) {
+            if ((this.an != null)) {
+                System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
+                this.an(this, new Connect_LoginToSystemAllowedCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void Connect_LoginToSystemAllowedAsync(System.Guid sessionId, System.Guid connectionId) {
+            this.Connect_LoginToSystemAllowedAsync(sessionId, connectionId, null);
+        }
+        
+        public void Connect_LoginToSystemAllowedAsync(System.Guid sessionId, System.Guid connectionId, object userState) {
+            if ((this.onBeginConnect_LoginToSystemAllowedDelegate == null)) {
+                this.onBeginConnect_LoginToSystemAllowedDelegate = new System.ServiceModel.ClientBase<U2Svc>.BeginOperationDelegate(this.OnBeginConnect_LoginToSystemAllowed);
+            }
+            if ((this.onEndConnect_LoginToSystemAllowedDelegate == null)) {
+                this.onEndConnect_LoginToSystemAllowedDelegate = new System.ServiceModel.ClientBase<U2Svc>.EndOperationDelegate(this.OnEndConnect_LoginToSystemAllowed);
+            }
+            if ((this.onConnect_LoginToSystemAllowedCompletedDelegate == null)) {
+                this.onConnect_LoginToSystemAllowedCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnConnect_LoginToSystemAllowedCompleted);
+            }
+            base.InvokeAsync(this.onBeginConnect_LoginToSystemAllowedDelegate, new object[] {
+                        sessionId,
+                        connectionId}, this.onEndConnect_LoginToSystemAllowedDelegate, this.onConnect_LoginToSystemAllowedCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult StoryDesigner.U2Svc.U2Svc.BeginConnect_LoginToSystem(System.Guid sessionId, System.Guid connectionId, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginConnect_LoginToSystem(sessionId, connectionId, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        bool StoryDesigner.U2Svc.U2Svc.EndConnect_LoginToSystem(System.IAsyncResult result) {
+            return base.Channel.EndConnect_LoginToSystem(result);
+        }
+        
+        private System.IAsyncResult OnBeginConnect_LoginToSystem(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            this.VerifyCallbackEvents();
+            System.Guid sessionId = ((System.Guid)(inValues[0]));
+            System.Guid connectionId = ((System.Guid)(inValues[1]));
+            return ((StoryDesigner.U2Svc.U2Svc)(this)).BeginConnect_LoginToSystem(sessionId, connectionId, callback, asyncState);
+        }
+        
+        private object[] OnEndConnect_LoginToSystem(System.IAsyncResult result) {
+            bool retVal = ((StoryDesigner.U2Svc.U2Svc)(this)).EndConnect_LoginToSystem(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnConnect_LoginToSystemCompleted(object state) {
+            if ((this.ao != null)) {
+                System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
+                this.ao(this, new Connect_LoginToSystemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void Connect_LoginToSystemAsync(System.Guid sessionId, System.Guid connectionId) {
+            this.Connect_LoginToSystemAsync(sessionId, connectionId, null);
+        }
+        
+        public void Connect_LoginToSystemAsync(System.Guid sessionId, System.Guid connectionId, object userState) {
+            if ((this.onBeginConnect_LoginToSystemDelegate == null)) {
+                this.onBeginConnect_LoginToSystemDelegate = new System.ServiceModel.ClientBase<U2Svc>.BeginOperationDelegate(this.OnBeginConnect_LoginToSystem);
+            }
+            if ((this.onEndConnect_LoginToSystemDelegate == null)) {
+                this.onEndConnect_LoginToSystemDelegate = new System.ServiceModel.ClientBase<U2Svc>.EndOperationDelegate(this.OnEndConnect_LoginToSystem);
+            }
+            if ((this.onConnect_LoginToSystemCompletedDelegate == null)) {
+                this.onConnect_LoginToSystemCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnConnect_LoginToSystemCompleted);
+            }
+            base.InvokeAsync(this.onBeginConnect_LoginToSystemDelegate, new object[] {
+                        sessionId,
+                        connectionId}, this.onEndConnect_LoginToSystemDelegate, this.onConnect_LoginToSystemCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult StoryDesigner.U2Svc.U2Svc.BeginConnect_DisconnectFromSystem(System.Guid sessionId, System.Guid connectionId, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginConnect_DisconnectFromSystem(sessionId, connectionId, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        bool StoryDesigner.U2Svc.U2Svc.EndConnect_DisconnectFromSystem(System.IAsyncResult result) {
+            return base.Channel.EndConnect_DisconnectFromSystem(result);
+        }
+        
+        private System.IAsyncResult OnBeginConnect_DisconnectFromSystem(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            this.VerifyCallbackEvents();
+            System.Guid sessionId = ((System.Guid)(inValues[0]));
+            System.Guid connectionId = ((System.Guid)(inValues[1]));
+            return ((StoryDesigner.U2Svc.U2Svc)(this)).BeginConnect_DisconnectFromSystem(sessionId, connectionId, callback, asyncState);
+        }
+        
+        private object[] OnEndConnect_DisconnectFromSystem(System.IAsyncResult result) {
+            bool retVal = ((StoryDesigner.U2Svc.U2Svc)(this)).EndConnect_DisconnectFromSystem(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnConnect_DisconnectFromSystemCompleted(object state) {
+            if ((this.ap != null)) {
+                System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
+                this.ap(this, new Connect_DisconnectFromSystemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void Connect_DisconnectFromSystemAsync(System.Guid sessionId, System.Guid connectionId) {
+            this.Connect_DisconnectFromSystemAsync(sessionId, connectionId, null);
+        }
+        
+        public void Connect_DisconnectFromSystemAsync(System.Guid sessionId, System.Guid connectionId, object userState) {
+            if ((this.onBeginConnect_DisconnectFromSystemDelegate == null)) {
+                this.onBeginConnect_DisconnectFromSystemDelegate = new System.ServiceModel.ClientBase<U2Svc>.BeginOperationDelegate(this.OnBeginConnect_DisconnectFromSystem);
+            }
+            if ((this.onEndConnect_DisconnectFromSystemDelegate == null)) {
+                this.onEndConnect_DisconnectFromSystemDelegate = new System.ServiceModel.ClientBase<U2Svc>.EndOperationDelegate(this.OnEndConnect_DisconnectFromSystem);
+            }
+            if ((this.onConnect_DisconnectFromSystemCompletedDelegate == null)) {
+                this.onConnect_DisconnectFromSystemCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnConnect_DisconnectFromSystemCompleted);
+            }
+            base.InvokeAsync(this.onBeginConnect_DisconnectFromSystemDelegate, new object[] {
+                        sessionId,
+                        connectionId}, this.onEndConnect_DisconnectFromSystemDelegate, this.onConnect_DisconnectFromSystemCompletedDelegate, userState);
         }
         #endregion
     }

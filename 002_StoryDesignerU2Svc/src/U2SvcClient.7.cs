@@ -3,6 +3,11 @@ namespace StoryDesigner.U2Svc {
     
     
     public partial class U2SvcClient : System.ServiceModel.DuplexClientBase<U2Svc>, U2Svc {
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult U2Svc.BeginConnect_GetConnections(System.Guid sessionId, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginConnect_GetConnections(sessionId, callback, asyncState);
+        }
+        
         /// <summary>
         /// Begin/End pairs are explicit interface implementations marked Advanced, which hides them
         /// from IntelliSense in its default view. Callers are meant to use the XxxAsync methods and
@@ -41,13 +46,13 @@ namespace StoryDesigner.U2Svc {
         private void OnConnect_GetConnectionsCompleted(object state) {
             // With no handler attached, the result and any error are dropped and nothing is
             // thrown, so a failed call goes unnoticed.
-            if ((this.Connect_GetConnectionsCompleted != null)) {
+            if ((this.aq != null)) {
                 // ClientBase.InvokeAsync always posts an InvokeAsyncCompletedEventArgs to this
                 // SendOrPostCallback, so the cast holds. The post goes through the synchronization
                 // context current when the call was started, so in Silverlight a call started on
                 // the UI thread completes on the UI thread.
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.Connect_GetConnectionsCompleted(this, new Connect_GetConnectionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.aq(this, new Connect_GetConnectionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -101,9 +106,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnConnect_SaveConnectionCompleted(object state) {
-            if ((this.Connect_SaveConnectionCompleted != null)) {
+            if ((this.ar != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.Connect_SaveConnectionCompleted(this, new Connect_SaveConnectionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ar(this, new Connect_SaveConnectionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -156,9 +161,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetSystemLogsCompleted(object state) {
-            if ((this.GetSystemLogsCompleted != null)) {
+            if ((this.at != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetSystemLogsCompleted(this, new GetSystemLogsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.at(this, new GetSystemLogsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -208,9 +213,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnCreateSystemAccountCompleted(object state) {
-            if ((this.CreateSystemAccountCompleted != null)) {
+            if ((this.au != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateSystemAccountCompleted(this, new CreateSystemAccountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.au(this, new CreateSystemAccountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -261,10 +266,10 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnSendChatMessageCompleted(object state) {
-            if ((this.SendChatMessageCompleted != null)) {
+            if ((this.av != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
                 // With no return value, a handler can tell success only by Error being null.
-                this.SendChatMessageCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.av(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -312,11 +317,11 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnSendGlobalChatMessageCompleted(object state) {
-            if ((this.SendGlobalChatMessageCompleted != null)) {
+            if ((this.aw != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
                 // As with SendChatMessage, success is known only from e.Error being null; there is
                 // no result to read.
-                this.SendGlobalChatMessageCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.aw(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -368,11 +373,11 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnCreateEmailAccountCompleted(object state) {
-            if ((this.CreateEmailAccountCompleted != null)) {
+            if ((this.ax != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
                 // The bool result is wrapped without interpretation, like the other bool
                 // operations in this class.
-                this.CreateEmailAccountCompleted(this, new CreateEmailAccountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ax(this, new CreateEmailAccountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -431,9 +436,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnSendEmailCompleted(object state) {
-            if ((this.SendEmailCompleted != null)) {
+            if ((this.ay != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.SendEmailCompleted(this, new SendEmailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ay(this, new SendEmailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -486,9 +491,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetEmailAccountsForSystemCompleted(object state) {
-            if ((this.GetEmailAccountsForSystemCompleted != null)) {
+            if ((this.az != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetEmailAccountsForSystemCompleted(this, new GetEmailAccountsForSystemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.az(this, new GetEmailAccountsForSystemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -542,9 +547,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetEmailsForFolderCompleted(object state) {
-            if ((this.GetEmailsForFolderCompleted != null)) {
+            if ((this.ba != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetEmailsForFolderCompleted(this, new GetEmailsForFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ba(this, new GetEmailsForFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

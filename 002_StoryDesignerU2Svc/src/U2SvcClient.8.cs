@@ -8,9 +8,9 @@ namespace StoryDesigner.U2Svc {
         /// InvalidCastException here rather than failing on the server.
         /// </summary>
         private System.IAsyncResult OnBeginMoveEmail(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            // Every begin path runs this base-class check before the channel call. Keep it ahead
-            // of the request, as the other operations do.
-            base.VerifyCallbackEvents();
+            // Every begin path runs the client's own callback-event check before the channel call.
+            // Keep it ahead of the request, as the other operations do.
+            this.VerifyCallbackEvents();
             System.Guid sessionId = ((System.Guid)(inValues[0]));
             ulong systemId = ((ulong)(inValues[1]));
             ulong accountId = ((ulong)(inValues[2]));
@@ -38,12 +38,12 @@ namespace StoryDesigner.U2Svc {
         /// no subscriber the result, and any error, is dropped without notice.
         /// </summary>
         private void OnMoveEmailCompleted(object state) {
-            if ((this.MoveEmailCompleted != null)) {
+            if ((this.bb != null)) {
                 // The state object InvokeAsync passes to this callback is its own
                 // InvokeAsyncCompletedEventArgs, so the cast holds for every completion of this
                 // operation.
                 System.ServiceModel.ClientBase<StoryDesigner.U2Svc.U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<StoryDesigner.U2Svc.U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.MoveEmailCompleted(this, new MoveEmailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bb(this, new MoveEmailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -100,7 +100,7 @@ namespace StoryDesigner.U2Svc {
         /// Same layout as the move call, minus the folder: four slots, indices 0 to 3.
         /// </summary>
         private System.IAsyncResult OnBeginDeleteEmail(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            base.VerifyCallbackEvents();
+            this.VerifyCallbackEvents();
             System.Guid sessionId = ((System.Guid)(inValues[0]));
             ulong systemId = ((ulong)(inValues[1]));
             ulong accountId = ((ulong)(inValues[2]));
@@ -119,9 +119,9 @@ namespace StoryDesigner.U2Svc {
         /// nobody listens for the result.
         /// </summary>
         private void OnDeleteEmailCompleted(object state) {
-            if ((this.DeleteEmailCompleted != null)) {
+            if ((this.bc != null)) {
                 System.ServiceModel.ClientBase<StoryDesigner.U2Svc.U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<StoryDesigner.U2Svc.U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteEmailCompleted(this, new DeleteEmailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bc(this, new DeleteEmailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -164,7 +164,7 @@ namespace StoryDesigner.U2Svc {
         /// parameters of MarkEmailAsSpamAsync.
         /// </summary>
         private System.IAsyncResult OnBeginMarkEmailAsSpam(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            base.VerifyCallbackEvents();
+            this.VerifyCallbackEvents();
             System.Guid sessionId = ((System.Guid)(inValues[0]));
             ulong systemId = ((ulong)(inValues[1]));
             ulong accountId = ((ulong)(inValues[2]));
@@ -179,9 +179,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnMarkEmailAsSpamCompleted(object state) {
-            if ((this.MarkEmailAsSpamCompleted != null)) {
+            if ((this.bd != null)) {
                 System.ServiceModel.ClientBase<StoryDesigner.U2Svc.U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<StoryDesigner.U2Svc.U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.MarkEmailAsSpamCompleted(this, new MarkEmailAsSpamCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bd(this, new MarkEmailAsSpamCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -217,7 +217,7 @@ namespace StoryDesigner.U2Svc {
         }
         
         private System.IAsyncResult OnBeginGetEmailBody(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            base.VerifyCallbackEvents();
+            this.VerifyCallbackEvents();
             System.Guid sessionId = ((System.Guid)(inValues[0]));
             ulong systemId = ((ulong)(inValues[1]));
             ulong accountId = ((ulong)(inValues[2]));
@@ -236,9 +236,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetEmailBodyCompleted(object state) {
-            if ((this.GetEmailBodyCompleted != null)) {
+            if ((this.be != null)) {
                 System.ServiceModel.ClientBase<StoryDesigner.U2Svc.U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<StoryDesigner.U2Svc.U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetEmailBodyCompleted(this, new GetEmailBodyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.be(this, new GetEmailBodyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -277,7 +277,7 @@ namespace StoryDesigner.U2Svc {
         /// Two slots: sessionId at 0 and systemId at 1.
         /// </summary>
         private System.IAsyncResult OnBeginGetHostnameAddress(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            base.VerifyCallbackEvents();
+            this.VerifyCallbackEvents();
             System.Guid sessionId = ((System.Guid)(inValues[0]));
             ulong systemId = ((ulong)(inValues[1]));
             return ((StoryDesigner.U2Svc.U2Svc)(this)).BeginGetHostnameAddress(sessionId, systemId, callback, asyncState);
@@ -335,7 +335,7 @@ namespace StoryDesigner.U2Svc {
         }
         
         private System.IAsyncResult OnBeginCreateBankAccount(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            base.VerifyCallbackEvents();
+            this.VerifyCallbackEvents();
             System.Guid sessionId = ((System.Guid)(inValues[0]));
             ulong systemId = ((ulong)(inValues[1]));
             return ((StoryDesigner.U2Svc.U2Svc)(this)).BeginCreateBankAccount(sessionId, systemId, callback, asyncState);
@@ -384,7 +384,7 @@ namespace StoryDesigner.U2Svc {
         }
         
         private System.IAsyncResult OnBeginGetBankAccount(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            base.VerifyCallbackEvents();
+            this.VerifyCallbackEvents();
             System.Guid sessionId = ((System.Guid)(inValues[0]));
             ulong systemId = ((ulong)(inValues[1]));
             return ((StoryDesigner.U2Svc.U2Svc)(this)).BeginGetBankAccount(sessionId, systemId, callback, asyncState);
@@ -433,7 +433,7 @@ namespace StoryDesigner.U2Svc {
         }
         
         private System.IAsyncResult OnBeginGetBankAccountMutations(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            base.VerifyCallbackEvents();
+            this.VerifyCallbackEvents();
             System.Guid sessionId = ((System.Guid)(inValues[0]));
             ulong systemId = ((ulong)(inValues[1]));
             // accountNumber is unboxed as long while systemId at index 1 is ulong. A boxed ulong
@@ -495,7 +495,7 @@ namespace StoryDesigner.U2Svc {
         /// inValues[2] = 1001L, inValues[3] = 2002L and inValues[5] = 250L.
         /// </summary>
         private System.IAsyncResult OnBeginCreateTransaction(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            base.VerifyCallbackEvents();
+            this.VerifyCallbackEvents();
             System.Guid sessionId = ((System.Guid)(inValues[0]));
             ulong systemId = ((ulong)(inValues[1]));
             long accountNumber = ((long)(inValues[2]));
@@ -569,7 +569,7 @@ namespace StoryDesigner.U2Svc {
         /// Two slots, matching the array built in GetAvailableFundsAsync.
         /// </summary>
         private System.IAsyncResult OnBeginGetAvailableFunds(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            base.VerifyCallbackEvents();
+            this.VerifyCallbackEvents();
             System.Guid sessionId = ((System.Guid)(inValues[0]));
             ulong systemId = ((ulong)(inValues[1]));
             return ((StoryDesigner.U2Svc.U2Svc)(this)).BeginGetAvailableFunds(sessionId, systemId, callback, asyncState);

@@ -359,6 +359,12 @@ namespace StoryDesigner.U2Svc {
         /// Callback object for server pushes. Each method packs its parameters, in declaration
         /// order, into the object[] the matching On*Received handler expects.
         /// </summary>
+        /// <remarks>
+        /// On .NET the OperationContext of a dispatched push flows into the completions of later
+        /// calls, and a callback in ConcurrencyMode Single refuses a call started from there, so
+        /// pushes are dispatched with ConcurrencyMode Multiple.
+        /// </remarks>
+        [System.ServiceModel.CallbackBehaviorAttribute(ConcurrencyMode=System.ServiceModel.ConcurrencyMode.Multiple)]
         private class U2SvcClientCallback : StoryDesigner.U2Svc.U2SvcCallback {
             private StoryDesigner.U2Svc.U2SvcClient proxy;
             
@@ -874,6 +880,391 @@ namespace StoryDesigner.U2Svc {
             public System.Collections.Generic.List<StoryDesigner.U2Svc.ComputerSystemFeature> EndConnect_GetConnectedHostFeatures(System.IAsyncResult result) {
                 object[] _args = new object[0];
                 System.Collections.Generic.List<StoryDesigner.U2Svc.ComputerSystemFeature> _result = ((System.Collections.Generic.List<StoryDesigner.U2Svc.ComputerSystemFeature>)(base.EndInvoke("Connect_GetConnectedHostFeatures", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginConnect_TryAccess(System.Guid sessionId, System.Guid connectionId, ulong securitySystemId, System.Collections.Generic.List<object> methodParameters, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[4];
+                _args[0] = sessionId;
+                _args[1] = connectionId;
+                _args[2] = securitySystemId;
+                _args[3] = methodParameters;
+                System.IAsyncResult _result = base.BeginInvoke("Connect_TryAccess", _args, callback, asyncState);
+                return _result;
+            }
+
+            public bool EndConnect_TryAccess(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                bool _result = ((bool)(base.EndInvoke("Connect_TryAccess", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginConnect_LoginToSystemAllowed(System.Guid sessionId, System.Guid connectionId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sessionId;
+                _args[1] = connectionId;
+                System.IAsyncResult _result = base.BeginInvoke("Connect_LoginToSystemAllowed", _args, callback, asyncState);
+                return _result;
+            }
+
+            public bool EndConnect_LoginToSystemAllowed(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                bool _result = ((bool)(base.EndInvoke("Connect_LoginToSystemAllowed", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginConnect_LoginToSystem(System.Guid sessionId, System.Guid connectionId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sessionId;
+                _args[1] = connectionId;
+                System.IAsyncResult _result = base.BeginInvoke("Connect_LoginToSystem", _args, callback, asyncState);
+                return _result;
+            }
+
+            public bool EndConnect_LoginToSystem(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                bool _result = ((bool)(base.EndInvoke("Connect_LoginToSystem", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginConnect_DisconnectFromSystem(System.Guid sessionId, System.Guid connectionId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sessionId;
+                _args[1] = connectionId;
+                System.IAsyncResult _result = base.BeginInvoke("Connect_DisconnectFromSystem", _args, callback, asyncState);
+                return _result;
+            }
+
+            public bool EndConnect_DisconnectFromSystem(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                bool _result = ((bool)(base.EndInvoke("Connect_DisconnectFromSystem", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginConnect_GetConnections(System.Guid sessionId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = sessionId;
+                System.IAsyncResult _result = base.BeginInvoke("Connect_GetConnections", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.Generic.List<StoryDesigner.U2Svc.SavedConnection> EndConnect_GetConnections(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.Generic.List<StoryDesigner.U2Svc.SavedConnection> _result = ((System.Collections.Generic.List<StoryDesigner.U2Svc.SavedConnection>)(base.EndInvoke("Connect_GetConnections", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginConnect_SaveConnection(System.Guid sessionId, StoryDesigner.U2Svc.SavedConnection conn, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sessionId;
+                _args[1] = conn;
+                System.IAsyncResult _result = base.BeginInvoke("Connect_SaveConnection", _args, callback, asyncState);
+                return _result;
+            }
+
+            public bool EndConnect_SaveConnection(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                bool _result = ((bool)(base.EndInvoke("Connect_SaveConnection", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginGetSystemLogs(System.Guid sessionId, ulong systemId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sessionId;
+                _args[1] = systemId;
+                System.IAsyncResult _result = base.BeginInvoke("GetSystemLogs", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.Generic.List<StoryDesigner.U2Svc.ReadableComputerSystemLog> EndGetSystemLogs(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.Generic.List<StoryDesigner.U2Svc.ReadableComputerSystemLog> _result = ((System.Collections.Generic.List<StoryDesigner.U2Svc.ReadableComputerSystemLog>)(base.EndInvoke("GetSystemLogs", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginCreateSystemAccount(System.Guid sessionId, ulong systemId, StoryDesigner.U2Svc.ComputerSystemAccount account, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[3];
+                _args[0] = sessionId;
+                _args[1] = systemId;
+                _args[2] = account;
+                System.IAsyncResult _result = base.BeginInvoke("CreateSystemAccount", _args, callback, asyncState);
+                return _result;
+            }
+
+            public bool EndCreateSystemAccount(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                bool _result = ((bool)(base.EndInvoke("CreateSystemAccount", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginSendChatMessage(System.Guid sessionId, StoryDesigner.U2Svc.ChatMessage message, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sessionId;
+                _args[1] = message;
+                System.IAsyncResult _result = base.BeginInvoke("SendChatMessage", _args, callback, asyncState);
+                return _result;
+            }
+
+            public void EndSendChatMessage(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                base.EndInvoke("SendChatMessage", _args, result);
+            }
+
+            public System.IAsyncResult BeginSendGlobalChatMessage(System.Guid sessionId, StoryDesigner.U2Svc.ChatMessage message, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sessionId;
+                _args[1] = message;
+                System.IAsyncResult _result = base.BeginInvoke("SendGlobalChatMessage", _args, callback, asyncState);
+                return _result;
+            }
+
+            public void EndSendGlobalChatMessage(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                base.EndInvoke("SendGlobalChatMessage", _args, result);
+            }
+
+            public System.IAsyncResult BeginCreateEmailAccount(System.Guid sessionId, ulong systemId, string accountName, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[3];
+                _args[0] = sessionId;
+                _args[1] = systemId;
+                _args[2] = accountName;
+                System.IAsyncResult _result = base.BeginInvoke("CreateEmailAccount", _args, callback, asyncState);
+                return _result;
+            }
+
+            public bool EndCreateEmailAccount(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                bool _result = ((bool)(base.EndInvoke("CreateEmailAccount", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginSendEmail(System.Guid sessionId, ulong systemId, ulong accountId, StoryDesigner.U2Svc.EmailHeader header, StoryDesigner.U2Svc.EmailBody body, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[5];
+                _args[0] = sessionId;
+                _args[1] = systemId;
+                _args[2] = accountId;
+                _args[3] = header;
+                _args[4] = body;
+                System.IAsyncResult _result = base.BeginInvoke("SendEmail", _args, callback, asyncState);
+                return _result;
+            }
+
+            public bool EndSendEmail(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                bool _result = ((bool)(base.EndInvoke("SendEmail", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginGetEmailAccountsForSystem(System.Guid sessionId, ulong systemId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sessionId;
+                _args[1] = systemId;
+                System.IAsyncResult _result = base.BeginInvoke("GetEmailAccountsForSystem", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.Generic.List<StoryDesigner.U2Svc.ShortEmailAccountInfo> EndGetEmailAccountsForSystem(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.Generic.List<StoryDesigner.U2Svc.ShortEmailAccountInfo> _result = ((System.Collections.Generic.List<StoryDesigner.U2Svc.ShortEmailAccountInfo>)(base.EndInvoke("GetEmailAccountsForSystem", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginGetEmailsForFolder(System.Guid sessionId, ulong systemId, ulong accountId, StoryDesigner.U2Svc.EmailFolder folder, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[4];
+                _args[0] = sessionId;
+                _args[1] = systemId;
+                _args[2] = accountId;
+                _args[3] = folder;
+                System.IAsyncResult _result = base.BeginInvoke("GetEmailsForFolder", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.Generic.List<StoryDesigner.U2Svc.EmailHeader> EndGetEmailsForFolder(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.Generic.List<StoryDesigner.U2Svc.EmailHeader> _result = ((System.Collections.Generic.List<StoryDesigner.U2Svc.EmailHeader>)(base.EndInvoke("GetEmailsForFolder", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginMoveEmail(System.Guid sessionId, ulong systemId, ulong accountId, ulong EmailHeaderId, StoryDesigner.U2Svc.EmailFolder folder, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[5];
+                _args[0] = sessionId;
+                _args[1] = systemId;
+                _args[2] = accountId;
+                _args[3] = EmailHeaderId;
+                _args[4] = folder;
+                System.IAsyncResult _result = base.BeginInvoke("MoveEmail", _args, callback, asyncState);
+                return _result;
+            }
+
+            public bool EndMoveEmail(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                bool _result = ((bool)(base.EndInvoke("MoveEmail", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginDeleteEmail(System.Guid sessionId, ulong systemId, ulong accountId, ulong EmailHeaderId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[4];
+                _args[0] = sessionId;
+                _args[1] = systemId;
+                _args[2] = accountId;
+                _args[3] = EmailHeaderId;
+                System.IAsyncResult _result = base.BeginInvoke("DeleteEmail", _args, callback, asyncState);
+                return _result;
+            }
+
+            public bool EndDeleteEmail(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                bool _result = ((bool)(base.EndInvoke("DeleteEmail", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginMarkEmailAsSpam(System.Guid sessionId, ulong systemId, ulong accountId, ulong EmailHeaderId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[4];
+                _args[0] = sessionId;
+                _args[1] = systemId;
+                _args[2] = accountId;
+                _args[3] = EmailHeaderId;
+                System.IAsyncResult _result = base.BeginInvoke("MarkEmailAsSpam", _args, callback, asyncState);
+                return _result;
+            }
+
+            public bool EndMarkEmailAsSpam(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                bool _result = ((bool)(base.EndInvoke("MarkEmailAsSpam", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginGetEmailBody(System.Guid sessionId, ulong systemId, ulong accountId, ulong headerId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[4];
+                _args[0] = sessionId;
+                _args[1] = systemId;
+                _args[2] = accountId;
+                _args[3] = headerId;
+                System.IAsyncResult _result = base.BeginInvoke("GetEmailBody", _args, callback, asyncState);
+                return _result;
+            }
+
+            public StoryDesigner.U2Svc.EmailBody EndGetEmailBody(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                StoryDesigner.U2Svc.EmailBody _result = ((StoryDesigner.U2Svc.EmailBody)(base.EndInvoke("GetEmailBody", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginGetHostnameAddress(System.Guid sessionId, ulong systemId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sessionId;
+                _args[1] = systemId;
+                System.IAsyncResult _result = base.BeginInvoke("GetHostnameAddress", _args, callback, asyncState);
+                return _result;
+            }
+
+            public string EndGetHostnameAddress(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("GetHostnameAddress", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginCreateBankAccount(System.Guid sessionId, ulong systemId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sessionId;
+                _args[1] = systemId;
+                System.IAsyncResult _result = base.BeginInvoke("CreateBankAccount", _args, callback, asyncState);
+                return _result;
+            }
+
+            public long EndCreateBankAccount(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                long _result = ((long)(base.EndInvoke("CreateBankAccount", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginGetBankAccount(System.Guid sessionId, ulong systemId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sessionId;
+                _args[1] = systemId;
+                System.IAsyncResult _result = base.BeginInvoke("GetBankAccount", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.Generic.List<StoryDesigner.U2Svc.BankAccount> EndGetBankAccount(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.Generic.List<StoryDesigner.U2Svc.BankAccount> _result = ((System.Collections.Generic.List<StoryDesigner.U2Svc.BankAccount>)(base.EndInvoke("GetBankAccount", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginGetBankAccountMutations(System.Guid sessionId, ulong systemId, long accountNumber, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[3];
+                _args[0] = sessionId;
+                _args[1] = systemId;
+                _args[2] = accountNumber;
+                System.IAsyncResult _result = base.BeginInvoke("GetBankAccountMutations", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.Generic.List<StoryDesigner.U2Svc.ReadonlyBankTransaction> EndGetBankAccountMutations(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.Generic.List<StoryDesigner.U2Svc.ReadonlyBankTransaction> _result = ((System.Collections.Generic.List<StoryDesigner.U2Svc.ReadonlyBankTransaction>)(base.EndInvoke("GetBankAccountMutations", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginCreateTransaction(System.Guid sessionId, ulong systemId, long accountNumber, long receivingAccountNumber, string bankName, long amount, string purpose, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[7];
+                _args[0] = sessionId;
+                _args[1] = systemId;
+                _args[2] = accountNumber;
+                _args[3] = receivingAccountNumber;
+                _args[4] = bankName;
+                _args[5] = amount;
+                _args[6] = purpose;
+                System.IAsyncResult _result = base.BeginInvoke("CreateTransaction", _args, callback, asyncState);
+                return _result;
+            }
+
+            public bool EndCreateTransaction(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                bool _result = ((bool)(base.EndInvoke("CreateTransaction", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginGetAvailableFunds(System.Guid sessionId, ulong systemId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sessionId;
+                _args[1] = systemId;
+                System.IAsyncResult _result = base.BeginInvoke("GetAvailableFunds", _args, callback, asyncState);
+                return _result;
+            }
+
+            public long EndGetAvailableFunds(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                long _result = ((long)(base.EndInvoke("GetAvailableFunds", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginGetAvailableSoftware(System.Guid sessionId, ulong systemId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sessionId;
+                _args[1] = systemId;
+                System.IAsyncResult _result = base.BeginInvoke("GetAvailableSoftware", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.Generic.List<StoryDesigner.U2Svc.MarketItem> EndGetAvailableSoftware(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.Generic.List<StoryDesigner.U2Svc.MarketItem> _result = ((System.Collections.Generic.List<StoryDesigner.U2Svc.MarketItem>)(base.EndInvoke("GetAvailableSoftware", _args, result)));
+                return _result;
+            }
+
+            public System.IAsyncResult BeginGetAvailableHardware(System.Guid sessionId, ulong systemId, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sessionId;
+                _args[1] = systemId;
+                System.IAsyncResult _result = base.BeginInvoke("GetAvailableHardware", _args, callback, asyncState);
+                return _result;
+            }
+
+            public System.Collections.Generic.List<StoryDesigner.U2Svc.MarketItem> EndGetAvailableHardware(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                System.Collections.Generic.List<StoryDesigner.U2Svc.MarketItem> _result = ((System.Collections.Generic.List<StoryDesigner.U2Svc.MarketItem>)(base.EndInvoke("GetAvailableHardware", _args, result)));
                 return _result;
             }
 

@@ -349,15 +349,15 @@ namespace StoryDesigner.U2Svc {
         }
         
         public U2SvcClient(System.ServiceModel.InstanceContext callbackInstance, string endpointConfigurationName) : 
-                base(callbackInstance, endpointConfigurationName) {
+                base(callbackInstance) {
         }
         
         public U2SvcClient(System.ServiceModel.InstanceContext callbackInstance, string endpointConfigurationName, string remoteAddress) : 
-                base(callbackInstance, endpointConfigurationName, remoteAddress) {
+                base(callbackInstance) {
         }
         
         public U2SvcClient(System.ServiceModel.InstanceContext callbackInstance, string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(callbackInstance, endpointConfigurationName, remoteAddress) {
+                base(callbackInstance) {
         }
         
         public U2SvcClient(System.ServiceModel.InstanceContext callbackInstance, System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
@@ -420,93 +420,49 @@ namespace StoryDesigner.U2Svc {
 
         public event System.EventHandler<PurchaseHardwareCompletedEventArgs> PurchaseHardwareCompleted;
 
-        public event System.EventHandler<GetGatewayDetailsCompletedEventArgs> GetGatewayDetailsCompleted;
         
-        public event System.EventHandler<GetGatewayBlueprintDetailsCompletedEventArgs> GetGatewayBlueprintDetailsCompleted;
         
-        public event System.EventHandler<GetCurrentHardwareCompletedEventArgs> GetCurrentHardwareCompleted;
         
-        public event System.EventHandler<GetStoredHardwareCompletedEventArgs> GetStoredHardwareCompleted;
         
-        public event System.EventHandler<ScheduleGatewayReconfigurationCompletedEventArgs> ScheduleGatewayReconfigurationCompleted;
         
-        public event System.EventHandler<Usenet_GetThreadsCompletedEventArgs> Usenet_GetThreadsCompleted;
         
-        public event System.EventHandler<Usenet_GetThreadMessagesCompletedEventArgs> Usenet_GetThreadMessagesCompleted;
         
-        public event System.EventHandler<Usenet_PostMessageCompletedEventArgs> Usenet_PostMessageCompleted;
         
-        public event System.EventHandler<StoryDesign_GetMyArcsCompletedEventArgs> StoryDesign_GetMyArcsCompleted;
         
-        public event System.EventHandler<StoryDesign_SaveArcCompletedEventArgs> StoryDesign_SaveArcCompleted;
         
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ServiceConnectCompleted;
         
-        public event System.EventHandler<VerifySessionCompletedEventArgs> VerifySessionCompleted;
         
-        public event System.EventHandler<LoginCompletedEventArgs> LoginCompleted;
         
-        public event System.EventHandler<LogoutCompletedEventArgs> LogoutCompleted;
         
-        public event System.EventHandler<GetMyKnownComputerSystemsCompletedEventArgs> GetMyKnownComputerSystemsCompleted;
         
-        public event System.EventHandler<GetFilesInDirectoryCompletedEventArgs> GetFilesInDirectoryCompleted;
         
-        public event System.EventHandler<GetSystemRootCompletedEventArgs> GetSystemRootCompleted;
         
-        public event System.EventHandler<GetMyTotalMemoryCompletedEventArgs> GetMyTotalMemoryCompleted;
         
-        public event System.EventHandler<GetMyTotalCpuSpeedCompletedEventArgs> GetMyTotalCpuSpeedCompleted;
         
-        public event System.EventHandler<GetMyTotalBandwidthCompletedEventArgs> GetMyTotalBandwidthCompleted;
         
-        public event System.EventHandler<GetProgramSpeedCompletedEventArgs> GetProgramSpeedCompleted;
         
-        public event System.EventHandler<CreateAndAssignGatewayCompletedEventArgs> CreateAndAssignGatewayCompleted;
         
-        public event System.EventHandler<ExecuteProgramCompletedEventArgs> ExecuteProgramCompleted;
         
-        public event System.EventHandler<GetMyProgramsCompletedEventArgs> GetMyProgramsCompleted;
         
-        public event System.EventHandler<Connect_ConnectToSystemCompletedEventArgs> Connect_ConnectToSystemCompleted;
         
-        public event System.EventHandler<Connect_GetConnectedHostFeaturesCompletedEventArgs> Connect_GetConnectedHostFeaturesCompleted;
         
-        public event System.EventHandler<Connect_TryAccessCompletedEventArgs> Connect_TryAccessCompleted;
         
-        public event System.EventHandler<Connect_LoginToSystemAllowedCompletedEventArgs> Connect_LoginToSystemAllowedCompleted;
         
-        public event System.EventHandler<Connect_LoginToSystemCompletedEventArgs> Connect_LoginToSystemCompleted;
         
-        public event System.EventHandler<Connect_DisconnectFromSystemCompletedEventArgs> Connect_DisconnectFromSystemCompleted;
         
-        public event System.EventHandler<Connect_GetConnectionsCompletedEventArgs> Connect_GetConnectionsCompleted;
         
-        public event System.EventHandler<Connect_SaveConnectionCompletedEventArgs> Connect_SaveConnectionCompleted;
         
-        public event System.EventHandler<GetSystemLogsCompletedEventArgs> GetSystemLogsCompleted;
         
-        public event System.EventHandler<CreateSystemAccountCompletedEventArgs> CreateSystemAccountCompleted;
         
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SendChatMessageCompleted;
         
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SendGlobalChatMessageCompleted;
         
-        public event System.EventHandler<CreateEmailAccountCompletedEventArgs> CreateEmailAccountCompleted;
         
-        public event System.EventHandler<SendEmailCompletedEventArgs> SendEmailCompleted;
         
-        public event System.EventHandler<GetEmailAccountsForSystemCompletedEventArgs> GetEmailAccountsForSystemCompleted;
         
-        public event System.EventHandler<GetEmailsForFolderCompletedEventArgs> GetEmailsForFolderCompleted;
         
-        public event System.EventHandler<MoveEmailCompletedEventArgs> MoveEmailCompleted;
         
-        public event System.EventHandler<DeleteEmailCompletedEventArgs> DeleteEmailCompleted;
         
-        public event System.EventHandler<MarkEmailAsSpamCompletedEventArgs> MarkEmailAsSpamCompleted;
         
-        public event System.EventHandler<GetEmailBodyCompletedEventArgs> GetEmailBodyCompleted;
         
         public event System.EventHandler<GetHostnameAddressCompletedEventArgs> GetHostnameAddressCompleted;
         
