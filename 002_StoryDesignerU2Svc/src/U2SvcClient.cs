@@ -419,50 +419,6 @@ namespace StoryDesigner.U2Svc {
         public event System.EventHandler<PurchaseProgramCompletedEventArgs> PurchaseProgramCompleted;
 
         public event System.EventHandler<PurchaseHardwareCompletedEventArgs> PurchaseHardwareCompleted;
-
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
         
         public event System.EventHandler<GetHostnameAddressCompletedEventArgs> GetHostnameAddressCompleted;
         

@@ -234,7 +234,7 @@ namespace U2SvcServer
         public bool SendEmail(Guid sessionId, ulong systemId, ulong accountId, EmailHeader header, EmailBody body)
         {
             if (accountId < 1 || accountId > (ulong)emailAccounts.Count || emailAccounts[(int)accountId - 1].Item1 != systemId) return false;
-            mails.Add(new Mail { Account = accountId, Header = header, Body = body, Folder = (EmailFolder)0 });
+            mails.Add(new Mail { Account = accountId, Header = header, Body = body, Folder = EmailFolder.Inbox });
             Push(caller, "Email", emailAccounts[(int)accountId - 1].Item2, GetHostnameAddress(sessionId, systemId));
             return true;
         }
