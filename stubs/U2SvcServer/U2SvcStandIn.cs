@@ -11,7 +11,7 @@ namespace U2SvcServer
 
     public class U2SvcStandIn
     {
-        class RemoteConnection { public Guid Session; public ulong System; public bool Open; }
+        class RemoteConnection { public ulong System; public bool Open; }
         class Mail { public ulong Account; public EmailHeader Header; public EmailBody Body; public EmailFolder? Folder; }
 
         readonly Server server;
@@ -161,7 +161,7 @@ namespace U2SvcServer
         {
             if (connectionPathIds == null || connectionPathIds.Count == 0) return null;
             Guid id = Guid.NewGuid();
-            var connection = new RemoteConnection { Session = sessionId, System = connectionPathIds.Last(), Open = true };
+            var connection = new RemoteConnection { System = connectionPathIds.Last(), Open = true };
             remoteConnections[id] = connection;
             if (!Of(knownSystems, sessionId).Contains(connection.System)) Of(knownSystems, sessionId).Add(connection.System);
             Of(logs, connection.System).Add(new ReadableComputerSystemLog());
