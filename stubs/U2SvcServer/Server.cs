@@ -19,8 +19,9 @@ namespace U2SvcServer
 
     public class Server : IDisposable
     {
-        public const string Ns = "Uplink2.Webservices";
-        const string ActionPrefix = Ns + "/U2Svc/";
+        // The contract's namespace, as the client assembly declares it.
+        static readonly string Ns = typeof(U2Svc).GetCustomAttribute<ServiceContractAttribute>().Namespace;
+        static readonly string ActionPrefix = Ns + "/U2Svc/";
 
         // The contract is read from the client assembly, with the known types of all its operations.
         static readonly Type[] KnownTypes = typeof(U2Svc).GetMethods().Concat(typeof(U2SvcCallback).GetMethods())
