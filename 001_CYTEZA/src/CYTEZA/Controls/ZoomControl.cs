@@ -77,12 +77,15 @@ namespace CYTEZA.Controls {
             // Each drag applies its total delta to the offset captured here, so errors do not
             // accumulate per move.
             currentOffset = new Point(transform.Matrix.OffsetX, transform.Matrix.OffsetY);
+            // Capture keeps the button-up coming when it is released outside the control.
+            CaptureMouse();
             base.OnMouseLeftButtonDown(e);
         }
 
         protected override void OnMouseLeftButtonUp(MouseButtonEventArgs e) {
             if (!PanEnabled) return;
             isDragging = false;
+            ReleaseMouseCapture();
             base.OnMouseLeftButtonUp(e);
         }
 
