@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -23,9 +24,8 @@ namespace StoryDesigner.Controls
             temp = temp + pixelColorAt(x+5 - 3,  y) * _kernel[5];
             temp = temp + pixelColorAt(x+6 - 3,  y) * _kernel[6];
 
-            // Divides by the tap count (7), not the weight sum (3.7), so a flat input of 1.0 comes
-            // out as about 0.53.
-            temp = temp / _kernel.Length;
+            // Divides by the weight sum (3.7), so a flat input of 1.0 comes out as 1.0.
+            temp = temp / _kernel.Sum();
 
             return temp;
         
