@@ -5,220 +5,220 @@ namespace StoryDesigner.U2Svc {
         /// Occurs when the GetGatewayDetails operation completes.
         /// </summary>
         public event System.EventHandler<GetGatewayDetailsCompletedEventArgs> GetGatewayDetailsCompleted {
-            add { m += value; }
-            remove { m -= value; }
+            add { getGatewayDetailsCompleted += value; }
+            remove { getGatewayDetailsCompleted -= value; }
         }
         
         /// <summary>
         /// Occurs when the GetGatewayBlueprintDetails operation completes.
         /// </summary>
         public event System.EventHandler<GetGatewayBlueprintDetailsCompletedEventArgs> GetGatewayBlueprintDetailsCompleted {
-            add { n += value; }
-            remove { n -= value; }
+            add { getGatewayBlueprintDetailsCompleted += value; }
+            remove { getGatewayBlueprintDetailsCompleted -= value; }
         }
         
         /// <summary>
         /// Occurs when the GetCurrentHardware operation completes.
         /// </summary>
         public event System.EventHandler<GetCurrentHardwareCompletedEventArgs> GetCurrentHardwareCompleted {
-            add { o += value; }
-            remove { o -= value; }
+            add { getCurrentHardwareCompleted += value; }
+            remove { getCurrentHardwareCompleted -= value; }
         }
         
         /// <summary>
         /// Occurs when the GetStoredHardware operation completes.
         /// </summary>
         public event System.EventHandler<GetStoredHardwareCompletedEventArgs> GetStoredHardwareCompleted {
-            add { p += value; }
-            remove { p -= value; }
+            add { getStoredHardwareCompleted += value; }
+            remove { getStoredHardwareCompleted -= value; }
         }
         
         /// <summary>
         /// Occurs when the ScheduleGatewayReconfiguration operation completes.
         /// </summary>
         public event System.EventHandler<ScheduleGatewayReconfigurationCompletedEventArgs> ScheduleGatewayReconfigurationCompleted {
-            add { q += value; }
-            remove { q -= value; }
+            add { scheduleGatewayReconfigurationCompleted += value; }
+            remove { scheduleGatewayReconfigurationCompleted -= value; }
         }
         
         /// <summary>
         /// Occurs when the Usenet_GetThreads operation completes.
         /// </summary>
         public event System.EventHandler<Usenet_GetThreadsCompletedEventArgs> Usenet_GetThreadsCompleted {
-            add { r += value; }
-            remove { r -= value; }
+            add { usenet_GetThreadsCompleted += value; }
+            remove { usenet_GetThreadsCompleted -= value; }
         }
         
         /// <summary>
         /// Occurs when the Usenet_GetThreadMessages operation completes.
         /// </summary>
         public event System.EventHandler<Usenet_GetThreadMessagesCompletedEventArgs> Usenet_GetThreadMessagesCompleted {
-            add { s += value; }
-            remove { s -= value; }
+            add { usenet_GetThreadMessagesCompleted += value; }
+            remove { usenet_GetThreadMessagesCompleted -= value; }
         }
         
         /// <summary>
         /// Occurs when the Usenet_PostMessage operation completes.
         /// </summary>
         public event System.EventHandler<Usenet_PostMessageCompletedEventArgs> Usenet_PostMessageCompleted {
-            add { t += value; }
-            remove { t -= value; }
+            add { usenet_PostMessageCompleted += value; }
+            remove { usenet_PostMessageCompleted -= value; }
         }
         
         /// <summary>
         /// Occurs when the StoryDesign_GetMyArcs operation completes.
         /// </summary>
         public event System.EventHandler<StoryDesign_GetMyArcsCompletedEventArgs> StoryDesign_GetMyArcsCompleted {
-            add { u += value; }
-            remove { u -= value; }
+            add { storyDesign_GetMyArcsCompleted += value; }
+            remove { storyDesign_GetMyArcsCompleted -= value; }
         }
         
         /// <summary>
         /// Occurs when the StoryDesign_SaveArc operation completes.
         /// </summary>
         public event System.EventHandler<StoryDesign_SaveArcCompletedEventArgs> StoryDesign_SaveArcCompleted {
-            add { v += value; }
-            remove { v -= value; }
+            add { storyDesign_SaveArcCompleted += value; }
+            remove { storyDesign_SaveArcCompleted -= value; }
         }
         
         /// <summary>
         /// Occurs when the ServiceConnect operation completes.
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ServiceConnectCompleted {
-            add { w += value; }
-            remove { w -= value; }
+            add { serviceConnectCompleted += value; }
+            remove { serviceConnectCompleted -= value; }
         }
         
         /// <summary>
         /// Occurs when the VerifySession operation completes.
         /// </summary>
         public event System.EventHandler<VerifySessionCompletedEventArgs> VerifySessionCompleted {
-            add { x += value; }
-            remove { x -= value; }
+            add { verifySessionCompleted += value; }
+            remove { verifySessionCompleted -= value; }
         }
         
         /// <summary>
         /// Occurs when the Login operation completes.
         /// </summary>
         public event System.EventHandler<LoginCompletedEventArgs> LoginCompleted {
-            add { y += value; }
-            remove { y -= value; }
+            add { loginCompleted += value; }
+            remove { loginCompleted -= value; }
         }
         
         /// <summary>
         /// Occurs when the Logout operation completes.
         /// </summary>
         public event System.EventHandler<LogoutCompletedEventArgs> LogoutCompleted {
-            add { z += value; }
-            remove { z -= value; }
+            add { logoutCompleted += value; }
+            remove { logoutCompleted -= value; }
         }
         
         /// <summary>
         /// Occurs when the GetMyKnownComputerSystems operation completes.
         /// </summary>
         public event System.EventHandler<GetMyKnownComputerSystemsCompletedEventArgs> GetMyKnownComputerSystemsCompleted {
-            add { aa += value; }
-            remove { aa -= value; }
+            add { getMyKnownComputerSystemsCompleted += value; }
+            remove { getMyKnownComputerSystemsCompleted -= value; }
         }
         
         /// <summary>
         /// Occurs when the GetFilesInDirectory operation completes.
         /// </summary>
         public event System.EventHandler<GetFilesInDirectoryCompletedEventArgs> GetFilesInDirectoryCompleted {
-            add { ab += value; }
-            remove { ab -= value; }
+            add { getFilesInDirectoryCompleted += value; }
+            remove { getFilesInDirectoryCompleted -= value; }
         }
         
         /// <summary>
         /// Occurs when the GetSystemRoot operation completes.
         /// </summary>
         public event System.EventHandler<GetSystemRootCompletedEventArgs> GetSystemRootCompleted {
-            add { ac += value; }
-            remove { ac -= value; }
+            add { getSystemRootCompleted += value; }
+            remove { getSystemRootCompleted -= value; }
         }
         
         /// <summary>
         /// Occurs when the GetMyTotalMemory operation completes.
         /// </summary>
         public event System.EventHandler<GetMyTotalMemoryCompletedEventArgs> GetMyTotalMemoryCompleted {
-            add { ad += value; }
-            remove { ad -= value; }
+            add { getMyTotalMemoryCompleted += value; }
+            remove { getMyTotalMemoryCompleted -= value; }
         }
         
         /// <summary>
         /// Occurs when the GetMyTotalCpuSpeed operation completes.
         /// </summary>
         public event System.EventHandler<GetMyTotalCpuSpeedCompletedEventArgs> GetMyTotalCpuSpeedCompleted {
-            add { ae += value; }
-            remove { ae -= value; }
+            add { getMyTotalCpuSpeedCompleted += value; }
+            remove { getMyTotalCpuSpeedCompleted -= value; }
         }
         
         /// <summary>
         /// Occurs when the GetMyTotalBandwidth operation completes.
         /// </summary>
         public event System.EventHandler<GetMyTotalBandwidthCompletedEventArgs> GetMyTotalBandwidthCompleted {
-            add { af += value; }
-            remove { af -= value; }
+            add { getMyTotalBandwidthCompleted += value; }
+            remove { getMyTotalBandwidthCompleted -= value; }
         }
         
         /// <summary>
         /// Occurs when the GetProgramSpeed operation completes.
         /// </summary>
         public event System.EventHandler<GetProgramSpeedCompletedEventArgs> GetProgramSpeedCompleted {
-            add { ag += value; }
-            remove { ag -= value; }
+            add { getProgramSpeedCompleted += value; }
+            remove { getProgramSpeedCompleted -= value; }
         }
         
         /// <summary>
         /// Occurs when the CreateAndAssignGateway operation completes.
         /// </summary>
         public event System.EventHandler<CreateAndAssignGatewayCompletedEventArgs> CreateAndAssignGatewayCompleted {
-            add { ah += value; }
-            remove { ah -= value; }
+            add { createAndAssignGatewayCompleted += value; }
+            remove { createAndAssignGatewayCompleted -= value; }
         }
 
-        private System.EventHandler<GetGatewayDetailsCompletedEventArgs> m;
+        private System.EventHandler<GetGatewayDetailsCompletedEventArgs> getGatewayDetailsCompleted;
 
-        private System.EventHandler<GetGatewayBlueprintDetailsCompletedEventArgs> n;
+        private System.EventHandler<GetGatewayBlueprintDetailsCompletedEventArgs> getGatewayBlueprintDetailsCompleted;
 
-        private System.EventHandler<GetCurrentHardwareCompletedEventArgs> o;
+        private System.EventHandler<GetCurrentHardwareCompletedEventArgs> getCurrentHardwareCompleted;
 
-        private System.EventHandler<GetStoredHardwareCompletedEventArgs> p;
+        private System.EventHandler<GetStoredHardwareCompletedEventArgs> getStoredHardwareCompleted;
 
-        private System.EventHandler<ScheduleGatewayReconfigurationCompletedEventArgs> q;
+        private System.EventHandler<ScheduleGatewayReconfigurationCompletedEventArgs> scheduleGatewayReconfigurationCompleted;
 
-        private System.EventHandler<Usenet_GetThreadsCompletedEventArgs> r;
+        private System.EventHandler<Usenet_GetThreadsCompletedEventArgs> usenet_GetThreadsCompleted;
 
-        private System.EventHandler<Usenet_GetThreadMessagesCompletedEventArgs> s;
+        private System.EventHandler<Usenet_GetThreadMessagesCompletedEventArgs> usenet_GetThreadMessagesCompleted;
 
-        private System.EventHandler<Usenet_PostMessageCompletedEventArgs> t;
+        private System.EventHandler<Usenet_PostMessageCompletedEventArgs> usenet_PostMessageCompleted;
 
-        private System.EventHandler<StoryDesign_GetMyArcsCompletedEventArgs> u;
+        private System.EventHandler<StoryDesign_GetMyArcsCompletedEventArgs> storyDesign_GetMyArcsCompleted;
 
-        private System.EventHandler<StoryDesign_SaveArcCompletedEventArgs> v;
+        private System.EventHandler<StoryDesign_SaveArcCompletedEventArgs> storyDesign_SaveArcCompleted;
 
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> w;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> serviceConnectCompleted;
 
-        private System.EventHandler<VerifySessionCompletedEventArgs> x;
+        private System.EventHandler<VerifySessionCompletedEventArgs> verifySessionCompleted;
 
-        private System.EventHandler<LoginCompletedEventArgs> y;
+        private System.EventHandler<LoginCompletedEventArgs> loginCompleted;
 
-        private System.EventHandler<LogoutCompletedEventArgs> z;
+        private System.EventHandler<LogoutCompletedEventArgs> logoutCompleted;
 
-        private System.EventHandler<GetMyKnownComputerSystemsCompletedEventArgs> aa;
+        private System.EventHandler<GetMyKnownComputerSystemsCompletedEventArgs> getMyKnownComputerSystemsCompleted;
 
-        private System.EventHandler<GetFilesInDirectoryCompletedEventArgs> ab;
+        private System.EventHandler<GetFilesInDirectoryCompletedEventArgs> getFilesInDirectoryCompleted;
 
-        private System.EventHandler<GetSystemRootCompletedEventArgs> ac;
+        private System.EventHandler<GetSystemRootCompletedEventArgs> getSystemRootCompleted;
 
-        private System.EventHandler<GetMyTotalMemoryCompletedEventArgs> ad;
+        private System.EventHandler<GetMyTotalMemoryCompletedEventArgs> getMyTotalMemoryCompleted;
 
-        private System.EventHandler<GetMyTotalCpuSpeedCompletedEventArgs> ae;
+        private System.EventHandler<GetMyTotalCpuSpeedCompletedEventArgs> getMyTotalCpuSpeedCompleted;
 
-        private System.EventHandler<GetMyTotalBandwidthCompletedEventArgs> af;
+        private System.EventHandler<GetMyTotalBandwidthCompletedEventArgs> getMyTotalBandwidthCompleted;
 
-        private System.EventHandler<GetProgramSpeedCompletedEventArgs> ag;
+        private System.EventHandler<GetProgramSpeedCompletedEventArgs> getProgramSpeedCompleted;
 
-        private System.EventHandler<CreateAndAssignGatewayCompletedEventArgs> ah;
+        private System.EventHandler<CreateAndAssignGatewayCompletedEventArgs> createAndAssignGatewayCompleted;
     }
 }

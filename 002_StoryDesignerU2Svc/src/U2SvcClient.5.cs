@@ -67,12 +67,12 @@ namespace StoryDesigner.U2Svc {
             // With no subscriber the completed result is discarded, including any error carried in
             // e.Error. A caller that needs to see failures must attach a handler before starting
             // the call.
-            if ((this.m != null)) {
+            if ((this.getGatewayDetailsCompleted != null)) {
                 // state is the InvokeAsyncCompletedEventArgs that InvokeAsync posts through the
                 // SendOrPostCallback, so this runs on the synchronization context captured when
                 // GetGatewayDetailsAsync was called.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.m(this, new GetGatewayDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getGatewayDetailsCompleted(this, new GetGatewayDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -122,9 +122,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetGatewayBlueprintDetailsCompleted(object state) {
-            if ((this.n != null)) {
+            if ((this.getGatewayBlueprintDetailsCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.n(this, new GetGatewayBlueprintDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getGatewayBlueprintDetailsCompleted(this, new GetGatewayBlueprintDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -174,9 +174,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetCurrentHardwareCompleted(object state) {
-            if ((this.o != null)) {
+            if ((this.getCurrentHardwareCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.o(this, new GetCurrentHardwareCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getCurrentHardwareCompleted(this, new GetCurrentHardwareCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -223,9 +223,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetStoredHardwareCompleted(object state) {
-            if ((this.p != null)) {
+            if ((this.getStoredHardwareCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.p(this, new GetStoredHardwareCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getStoredHardwareCompleted(this, new GetStoredHardwareCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -276,9 +276,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnScheduleGatewayReconfigurationCompleted(object state) {
-            if ((this.q != null)) {
+            if ((this.scheduleGatewayReconfigurationCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.q(this, new ScheduleGatewayReconfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.scheduleGatewayReconfigurationCompleted(this, new ScheduleGatewayReconfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -336,9 +336,9 @@ namespace StoryDesigner.U2Svc {
         
         private void OnUsenet_GetThreadsCompleted(object state) {
             // If nothing is subscribed, the thread list and any error are dropped.
-            if ((this.r != null)) {
+            if ((this.usenet_GetThreadsCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.r(this, new Usenet_GetThreadsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.usenet_GetThreadsCompleted(this, new Usenet_GetThreadsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -396,9 +396,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnUsenet_GetThreadMessagesCompleted(object state) {
-            if ((this.s != null)) {
+            if ((this.usenet_GetThreadMessagesCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.s(this, new Usenet_GetThreadMessagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.usenet_GetThreadMessagesCompleted(this, new Usenet_GetThreadMessagesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -453,9 +453,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnUsenet_PostMessageCompleted(object state) {
-            if ((this.t != null)) {
+            if ((this.usenet_PostMessageCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.t(this, new Usenet_PostMessageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.usenet_PostMessageCompleted(this, new Usenet_PostMessageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -506,9 +506,9 @@ namespace StoryDesigner.U2Svc {
         
         private void OnStoryDesign_GetMyArcsCompleted(object state) {
             // If nothing is subscribed, the arc list and any error are dropped.
-            if ((this.u != null)) {
+            if ((this.storyDesign_GetMyArcsCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.u(this, new StoryDesign_GetMyArcsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.storyDesign_GetMyArcsCompleted(this, new StoryDesign_GetMyArcsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

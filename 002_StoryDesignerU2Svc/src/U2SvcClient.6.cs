@@ -5,9 +5,9 @@ namespace StoryDesigner.U2Svc {
     public partial class U2SvcClient : System.ServiceModel.DuplexClientBase<U2Svc>, U2Svc {
         #region Asynchronous operations
         private void OnStoryDesign_SaveArcCompleted(object state) {
-            if ((this.v != null)) {
+            if ((this.storyDesign_SaveArcCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.v(this, new StoryDesign_SaveArcCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.storyDesign_SaveArcCompleted(this, new StoryDesign_SaveArcCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -51,9 +51,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnServiceConnectCompleted(object state) {
-            if ((this.w != null)) {
+            if ((this.serviceConnectCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.w(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.serviceConnectCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -97,9 +97,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnVerifySessionCompleted(object state) {
-            if ((this.x != null)) {
+            if ((this.verifySessionCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.x(this, new VerifySessionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.verifySessionCompleted(this, new VerifySessionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -145,9 +145,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnLoginCompleted(object state) {
-            if ((this.y != null)) {
+            if ((this.loginCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.y(this, new LoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.loginCompleted(this, new LoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -195,9 +195,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnLogoutCompleted(object state) {
-            if ((this.z != null)) {
+            if ((this.logoutCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.z(this, new LogoutCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.logoutCompleted(this, new LogoutCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -244,9 +244,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetMyKnownComputerSystemsCompleted(object state) {
-            if ((this.aa != null)) {
+            if ((this.getMyKnownComputerSystemsCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.aa(this, new GetMyKnownComputerSystemsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getMyKnownComputerSystemsCompleted(this, new GetMyKnownComputerSystemsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -292,9 +292,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetFilesInDirectoryCompleted(object state) {
-            if ((this.ab != null)) {
+            if ((this.getFilesInDirectoryCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.ab(this, new GetFilesInDirectoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getFilesInDirectoryCompleted(this, new GetFilesInDirectoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -341,9 +341,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetSystemRootCompleted(object state) {
-            if ((this.ac != null)) {
+            if ((this.getSystemRootCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.ac(this, new GetSystemRootCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getSystemRootCompleted(this, new GetSystemRootCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -389,9 +389,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetMyTotalMemoryCompleted(object state) {
-            if ((this.ad != null)) {
+            if ((this.getMyTotalMemoryCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.ad(this, new GetMyTotalMemoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getMyTotalMemoryCompleted(this, new GetMyTotalMemoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -436,9 +436,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetMyTotalCpuSpeedCompleted(object state) {
-            if ((this.ae != null)) {
+            if ((this.getMyTotalCpuSpeedCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.ae(this, new GetMyTotalCpuSpeedCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getMyTotalCpuSpeedCompleted(this, new GetMyTotalCpuSpeedCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -483,9 +483,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetMyTotalBandwidthCompleted(object state) {
-            if ((this.af != null)) {
+            if ((this.getMyTotalBandwidthCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.af(this, new GetMyTotalBandwidthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getMyTotalBandwidthCompleted(this, new GetMyTotalBandwidthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -531,9 +531,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetProgramSpeedCompleted(object state) {
-            if ((this.ag != null)) {
+            if ((this.getProgramSpeedCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.ag(this, new GetProgramSpeedCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getProgramSpeedCompleted(this, new GetProgramSpeedCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -580,9 +580,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnCreateAndAssignGatewayCompleted(object state) {
-            if ((this.ah != null)) {
+            if ((this.createAndAssignGatewayCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.ah(this, new CreateAndAssignGatewayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createAndAssignGatewayCompleted(this, new CreateAndAssignGatewayCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -630,9 +630,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnExecuteProgramCompleted(object state) {
-            if ((this.ai != null)) {
+            if ((this.executeProgramCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.ai(this, new ExecuteProgramCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.executeProgramCompleted(this, new ExecuteProgramCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -679,9 +679,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetMyProgramsCompleted(object state) {
-            if ((this.aj != null)) {
+            if ((this.getMyProgramsCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.aj(this, new GetMyProgramsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getMyProgramsCompleted(this, new GetMyProgramsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -727,9 +727,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnConnect_ConnectToSystemCompleted(object state) {
-            if ((this.ak != null)) {
+            if ((this.connect_ConnectToSystemCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.ak(this, new Connect_ConnectToSystemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.connect_ConnectToSystemCompleted(this, new Connect_ConnectToSystemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -776,9 +776,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnConnect_GetConnectedHostFeaturesCompleted(object state) {
-            if ((this.al != null)) {
+            if ((this.connect_GetConnectedHostFeaturesCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.al(this, new Connect_GetConnectedHostFeaturesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.connect_GetConnectedHostFeaturesCompleted(this, new Connect_GetConnectedHostFeaturesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -827,9 +827,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnConnect_TryAccessCompleted(object state) {
-            if ((this.am != null)) {
+            if ((this.connect_TryAccessCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.am(this, new Connect_TryAccessCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.connect_TryAccessCompleted(this, new Connect_TryAccessCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -878,9 +878,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnConnect_LoginToSystemAllowedCompleted(object state) {
-            if ((this.an != null)) {
+            if ((this.connect_LoginToSystemAllowedCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.an(this, new Connect_LoginToSystemAllowedCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.connect_LoginToSystemAllowedCompleted(this, new Connect_LoginToSystemAllowedCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -927,9 +927,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnConnect_LoginToSystemCompleted(object state) {
-            if ((this.ao != null)) {
+            if ((this.connect_LoginToSystemCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.ao(this, new Connect_LoginToSystemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.connect_LoginToSystemCompleted(this, new Connect_LoginToSystemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -976,9 +976,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnConnect_DisconnectFromSystemCompleted(object state) {
-            if ((this.ap != null)) {
+            if ((this.connect_DisconnectFromSystemCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.ap(this, new Connect_DisconnectFromSystemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.connect_DisconnectFromSystemCompleted(this, new Connect_DisconnectFromSystemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -46,13 +46,13 @@ namespace StoryDesigner.U2Svc {
         private void OnConnect_GetConnectionsCompleted(object state) {
             // With no handler attached, the result and any error are dropped and nothing is
             // thrown, so a failed call goes unnoticed.
-            if ((this.aq != null)) {
+            if ((this.connect_GetConnectionsCompleted != null)) {
                 // ClientBase.InvokeAsync always posts an InvokeAsyncCompletedEventArgs to this
                 // SendOrPostCallback, so the cast holds. The post goes through the synchronization
                 // context current when the call was started, so in Silverlight a call started on
                 // the UI thread completes on the UI thread.
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.aq(this, new Connect_GetConnectionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.connect_GetConnectionsCompleted(this, new Connect_GetConnectionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -106,9 +106,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnConnect_SaveConnectionCompleted(object state) {
-            if ((this.ar != null)) {
+            if ((this.connect_SaveConnectionCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.ar(this, new Connect_SaveConnectionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.connect_SaveConnectionCompleted(this, new Connect_SaveConnectionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -161,9 +161,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetSystemLogsCompleted(object state) {
-            if ((this.at != null)) {
+            if ((this.getSystemLogsCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.at(this, new GetSystemLogsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getSystemLogsCompleted(this, new GetSystemLogsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -213,9 +213,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnCreateSystemAccountCompleted(object state) {
-            if ((this.au != null)) {
+            if ((this.createSystemAccountCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.au(this, new CreateSystemAccountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createSystemAccountCompleted(this, new CreateSystemAccountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -266,10 +266,10 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnSendChatMessageCompleted(object state) {
-            if ((this.av != null)) {
+            if ((this.sendChatMessageCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
                 // With no return value, a handler can tell success only by Error being null.
-                this.av(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.sendChatMessageCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -317,11 +317,11 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnSendGlobalChatMessageCompleted(object state) {
-            if ((this.aw != null)) {
+            if ((this.sendGlobalChatMessageCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
                 // As with SendChatMessage, success is known only from e.Error being null; there is
                 // no result to read.
-                this.aw(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.sendGlobalChatMessageCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -373,11 +373,11 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnCreateEmailAccountCompleted(object state) {
-            if ((this.ax != null)) {
+            if ((this.createEmailAccountCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
                 // The bool result is wrapped without interpretation, like the other bool
                 // operations in this class.
-                this.ax(this, new CreateEmailAccountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createEmailAccountCompleted(this, new CreateEmailAccountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -436,9 +436,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnSendEmailCompleted(object state) {
-            if ((this.ay != null)) {
+            if ((this.sendEmailCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.ay(this, new SendEmailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sendEmailCompleted(this, new SendEmailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -491,9 +491,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetEmailAccountsForSystemCompleted(object state) {
-            if ((this.az != null)) {
+            if ((this.getEmailAccountsForSystemCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.az(this, new GetEmailAccountsForSystemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getEmailAccountsForSystemCompleted(this, new GetEmailAccountsForSystemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -547,9 +547,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetEmailsForFolderCompleted(object state) {
-            if ((this.ba != null)) {
+            if ((this.getEmailsForFolderCompleted != null)) {
                 System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.ba(this, new GetEmailsForFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getEmailsForFolderCompleted(this, new GetEmailsForFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -38,12 +38,12 @@ namespace StoryDesigner.U2Svc {
         /// no subscriber the result, and any error, is dropped without notice.
         /// </summary>
         private void OnMoveEmailCompleted(object state) {
-            if ((this.bb != null)) {
+            if ((this.moveEmailCompleted != null)) {
                 // The state object InvokeAsync passes to this callback is its own
                 // InvokeAsyncCompletedEventArgs, so the cast holds for every completion of this
                 // operation.
                 System.ServiceModel.ClientBase<StoryDesigner.U2Svc.U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<StoryDesigner.U2Svc.U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.bb(this, new MoveEmailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.moveEmailCompleted(this, new MoveEmailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -119,9 +119,9 @@ namespace StoryDesigner.U2Svc {
         /// nobody listens for the result.
         /// </summary>
         private void OnDeleteEmailCompleted(object state) {
-            if ((this.bc != null)) {
+            if ((this.deleteEmailCompleted != null)) {
                 System.ServiceModel.ClientBase<StoryDesigner.U2Svc.U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<StoryDesigner.U2Svc.U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.bc(this, new DeleteEmailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteEmailCompleted(this, new DeleteEmailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -179,9 +179,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnMarkEmailAsSpamCompleted(object state) {
-            if ((this.bd != null)) {
+            if ((this.markEmailAsSpamCompleted != null)) {
                 System.ServiceModel.ClientBase<StoryDesigner.U2Svc.U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<StoryDesigner.U2Svc.U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.bd(this, new MarkEmailAsSpamCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.markEmailAsSpamCompleted(this, new MarkEmailAsSpamCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -236,9 +236,9 @@ namespace StoryDesigner.U2Svc {
         }
         
         private void OnGetEmailBodyCompleted(object state) {
-            if ((this.be != null)) {
+            if ((this.getEmailBodyCompleted != null)) {
                 System.ServiceModel.ClientBase<StoryDesigner.U2Svc.U2Svc>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<StoryDesigner.U2Svc.U2Svc>.InvokeAsyncCompletedEventArgs)(state));
-                this.be(this, new GetEmailBodyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getEmailBodyCompleted(this, new GetEmailBodyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
