@@ -59,9 +59,9 @@ namespace StoryDesigner.Controls
                         // Offset from the press point added to the start position, for example a
                         // press at (200,50) moved to (230,70) with the box at (10,10) puts it at
                         // (40,30).
-                        var xChange = new Point(pos.X - clickPoint.X, pos.Y - clickPoint.Y);
-                        Canvas.SetLeft(this, windowPos.X + xChange.X);
-                        Canvas.SetTop(this, windowPos.Y + xChange.Y);
+                        var offset = new Point(pos.X - clickPoint.X, pos.Y - clickPoint.Y);
+                        Canvas.SetLeft(this, windowPos.X + offset.X);
+                        Canvas.SetTop(this, windowPos.Y + offset.Y);
                     };
 
                 _dragLeftMiddle = this.GetTemplateChild("dragLeftMiddle") as Border;
@@ -96,16 +96,16 @@ namespace StoryDesigner.Controls
                         var pos = e.GetPosition(null);
                         // Dragging left widens the box: start width 200 with the mouse moved 30 px
                         // left gives 230.
-                        var yChange = originalWidth + (clickPoint.X - pos.X);
+                        var newWidth = originalWidth + (clickPoint.X - pos.X);
                         // Width changes only above 100 px, so a drag past that point leaves the
                         // last width that was applied.
-                        if (yChange > 100) {
-                            this.Width = yChange;
+                        if (newWidth > 100) {
+                            this.Width = newWidth;
 
                             // Negative while growing, so the left edge moves left by the amount
                             // the width grew and the right edge stays put; for 200 to 230 that is
                             // -30.
-                            double wChange = (originalWidth - yChange);
+                            double wChange = (originalWidth - newWidth);
                             // Works from _normalPosition, which the press on this strip stored.
                             Canvas.SetLeft(this, _normalPosition.X + wChange);
                         }
@@ -139,9 +139,9 @@ namespace StoryDesigner.Controls
                         var pos = e.GetPosition(null);
                         // Dragging right widens by the same distance, and the left edge stays
                         // where it is.
-                        var yChange = originalWidth + (pos.X - clickPoint.X);
-                        if(yChange > 100)
-                            this.Width = yChange;
+                        var newWidth = originalWidth + (pos.X - clickPoint.X);
+                        if(newWidth > 100)
+                            this.Width = newWidth;
                     };
                 }
 
@@ -179,18 +179,18 @@ namespace StoryDesigner.Controls
                         var pos = e.GetPosition(null);
                         // Width grows as the mouse goes left and height as it goes down; each axis
                         // has its own 50 px lower limit.
-                        var xChange = originalWidth + (clickPoint.X - pos.X);
-                        var yChange = originalHeight + (pos.Y - clickPoint.Y);
-                        if (yChange > 50)
-                            this.Height = yChange;
+                        var newWidth = originalWidth + (clickPoint.X - pos.X);
+                        var newHeight = originalHeight + (pos.Y - clickPoint.Y);
+                        if (newHeight > 50)
+                            this.Height = newHeight;
 
-                        if (xChange > 50)
+                        if (newWidth > 50)
                         {
-                            this.Width = xChange;
+                            this.Width = newWidth;
 
                             // Moves the left edge by the change in width so the right edge keeps
                             // its place, as on the left-middle strip.
-                            double wChange = (originalWidth - xChange);
+                            double wChange = (originalWidth - newWidth);
                             Canvas.SetLeft(this, _normalPosition.X + wChange);
                         }
 
@@ -224,9 +224,9 @@ namespace StoryDesigner.Controls
                         var pos = e.GetPosition(null);
                         // Only height follows the mouse here; the lower limit is 50 px, not the
                         // 100 px used for width on the side strips.
-                        var yChange = originalHeight + (pos.Y - clickPoint.Y);
-                        if (yChange > 50)
-                            this.Height = yChange;
+                        var newHeight = originalHeight + (pos.Y - clickPoint.Y);
+                        if (newHeight > 50)
+                            this.Height = newHeight;
                     };
                 }
 
@@ -258,13 +258,13 @@ namespace StoryDesigner.Controls
 
                         var pos = e.GetPosition(null);
                         // Both axes grow with the mouse, and the top-left corner never moves.
-                        var xChange = originalWidth + (pos.X - clickPoint.X);
-                        var yChange = originalHeight + (pos.Y - clickPoint.Y);
-                        if (yChange > 50)
-                            this.Height = yChange;
+                        var newWidth = originalWidth + (pos.X - clickPoint.X);
+                        var newHeight = originalHeight + (pos.Y - clickPoint.Y);
+                        if (newHeight > 50)
+                            this.Height = newHeight;
 
-                        if (xChange > 50)
-                            this.Width = xChange;
+                        if (newWidth > 50)
+                            this.Width = newWidth;
 
 
                     };
