@@ -220,7 +220,6 @@ namespace StoryDesigner.U2Svc {
         /// </summary>
         private void OnServerDisconnectReceived(object state) {
             if ((this.ServerDisconnectReceived != null)) {
-                object[] results = ((object[])(state));
                 this.ServerDisconnectReceived(this, new System.ComponentModel.AsyncCompletedEventArgs(null, false, null));
             }
         }
@@ -230,7 +229,6 @@ namespace StoryDesigner.U2Svc {
         /// </summary>
         private void OnRebootForHardwareChangeReceived(object state) {
             if ((this.RebootForHardwareChangeReceived != null)) {
-                object[] results = ((object[])(state));
                 this.RebootForHardwareChangeReceived(this, new System.ComponentModel.AsyncCompletedEventArgs(null, false, null));
             }
         }
