@@ -423,13 +423,8 @@ namespace StoryDesigner.U2Svc {
 
         private partial class U2SvcClientChannel : System.ServiceModel.ClientBase<StoryDesigner.U2Svc.U2Svc>.ChannelBase<StoryDesigner.U2Svc.U2Svc>, StoryDesigner.U2Svc.U2Svc {
 
-            /// <summary>
-            /// The DuplexClientBase is upcast to ClientBase because that is the type the
-            /// ChannelBase constructor takes. The cast always succeeds since DuplexClientBase
-            /// derives from ClientBase.
-            /// </summary>
             public U2SvcClientChannel(System.ServiceModel.DuplexClientBase<StoryDesigner.U2Svc.U2Svc> client) : 
-                    base((System.ServiceModel.ClientBase<StoryDesigner.U2Svc.U2Svc>)(client)) {
+                    base(client) {
             }
 
             /// <summary>
