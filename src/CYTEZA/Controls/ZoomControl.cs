@@ -126,9 +126,9 @@ namespace CYTEZA.Controls {
             Point zoompoint = e.GetPosition(this);
             // The grid's offset within this control is used to express the pointer relative to the
             // grid's origin.
-            var diff = (MatrixTransform)this.xForm.TransformToVisual(this);
-            double dx = zoompoint.X - diff.Matrix.OffsetX;
-            double dy = zoompoint.Y - diff.Matrix.OffsetY;
+            var gridToControl = (MatrixTransform)this.xForm.TransformToVisual(this);
+            double dx = zoompoint.X - gridToControl.Matrix.OffsetX;
+            double dy = zoompoint.Y - gridToControl.Matrix.OffsetY;
 
             // apply the zoom with focus on the mouse position
             System.Windows.Media.Matrix m = new System.Windows.Media.Matrix(
