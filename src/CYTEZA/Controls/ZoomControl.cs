@@ -60,7 +60,7 @@ namespace CYTEZA.Controls {
                 btnReset.Click += delegate(object _s, RoutedEventArgs _e) {
                     // The reset restores identity scale and zero offset, so it ignores
                     // InitialZoom.
-                    transform.Matrix = new System.Windows.Media.Matrix(1, 0, 0, 1, 0, 0);
+                    transform.Matrix = System.Windows.Media.Matrix.Identity;
                     zoom = 1;
                 };
             
